@@ -1622,7 +1622,7 @@ namespace selbefen
             String fName = Path.Combine(cCom.getDataPath(), "Data\\fpmexcl.lck");
             try
             {
-                g_lockFs = File.Open(fName, FileMode.OpenOrCreate, FileAccess.Read, FileShare.Read);
+                g_lockFs = File.Open(fName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.Read);
                 try
                 {
                     g_lockFs.Lock(1L, 1L);
@@ -1664,26 +1664,26 @@ namespace selbefen
         {
             switch ((fpwC.SORT_APP)cConf.appSort)
             {
-                case fpwC.SORT_APP.ID_D:
+                case fpwC.SORT_APP.ID:
                     if (mnuSortID.Enabled) { mnuSortID_Click(null, null); }   //touch
                     break;
-                case fpwC.SORT_APP.ID_U:
+                case fpwC.SORT_APP.ID_D:
                     if (mnuSortID_D.Enabled) { mnuSortID_D_Click(null, null); }   //touch
                     break;
-                case fpwC.SORT_APP.Name_D:
+                case fpwC.SORT_APP.NAME:
                     if (mnuSortName.Enabled) { mnuSortName_Click(null, null); }   //touch
                     break;
-                case fpwC.SORT_APP.Name_U:
+                case fpwC.SORT_APP.NAME_D:
                     if (mnuSortName_D.Enabled) { mnuSortName_D_Click(null, null); }   //touch
                     break;
             }
 
             switch ((fpwC.SORT_ELM)cConf.elmSort)
             {
-                case fpwC.SORT_ELM.ID_D:
+                case fpwC.SORT_ELM.ID:
                     if (mnuElmSortID.Enabled) { mnuElmSortID_Click(null, null); }   //touch
                     break;
-                case fpwC.SORT_ELM.ID_U:
+                case fpwC.SORT_ELM.ID_D:
                     if (mnuElmSortID_D.Enabled) { mnuElmSortID_D_Click(null, null); }   //touch
                     break;
             }
@@ -2338,7 +2338,7 @@ namespace selbefen
             DialogResult r = System.Windows.Forms.DialogResult.None;
             switch (act)
             {
-                case clsComm.ACTKIND.INT:
+                case clsComm.ACTKIND.ADD:
                     using (frmApp frm = new frmApp(this.cCom))
                     {
                         r = frm.ShowDialog();
@@ -2385,7 +2385,7 @@ namespace selbefen
             {
                 switch (act)
                 {
-                    case clsComm.ACTKIND.INT:
+                    case clsComm.ACTKIND.ADD:
                         if (chkElmNulLic())
                         {
                             using (frmElement frm = new frmElement(this.cCom, this.g_id_a))
@@ -2427,15 +2427,15 @@ namespace selbefen
             {
                 switch (act)
                 {
-                    case clsComm.ACTKIND.UP:
-                    case clsComm.ACTKIND.DEL:
+                    case clsComm.ACTKIND.UPDATE:
+                    case clsComm.ACTKIND.DELETE:
                         remkDataFPList();
                         break;
                 }
                 switch (act)
                 {
-                    case clsComm.ACTKIND.INT:
-                    case clsComm.ACTKIND.UP:
+                    case clsComm.ACTKIND.ADD:
+                    case clsComm.ACTKIND.UPDATE:
                         if (id_fp > 0)
                         {
                             bsFP.Position = (int)cCom.findPosition(dgvTrnFP, "celTxtNID_FP", id_fp);
@@ -2490,17 +2490,17 @@ namespace selbefen
         #region アプリケーション
         private void mnuAppAdd_Click(object sender, EventArgs e)
         {
-            AppAct(clsComm.ACTKIND.INT);
+            AppAct(clsComm.ACTKIND.ADD);
         }
 
         private void mnuAppUp_Click(object sender, EventArgs e)
         {
-            AppAct(clsComm.ACTKIND.UP);
+            AppAct(clsComm.ACTKIND.UPDATE);
         }
 
         private void mnuAppDel_Click(object sender, EventArgs e)
         {
-            AppAct(clsComm.ACTKIND.DEL);
+            AppAct(clsComm.ACTKIND.DELETE);
         }
 
         #region 調整係数
@@ -2514,17 +2514,17 @@ namespace selbefen
         #region 要素処理
         private void mnuElmAdd_Click(object sender, EventArgs e)
         {
-            ElementAct(clsComm.ACTKIND.INT);
+            ElementAct(clsComm.ACTKIND.ADD);
         }
 
         private void mnuElmUp_Click(object sender, EventArgs e)
         {
-            ElementAct(clsComm.ACTKIND.UP);
+            ElementAct(clsComm.ACTKIND.UPDATE);
         }
 
         private void mnuElmDel_Click(object sender, EventArgs e)
         {
-            ElementAct(clsComm.ACTKIND.DEL);
+            ElementAct(clsComm.ACTKIND.DELETE);
         }
         #endregion
 
@@ -2806,12 +2806,12 @@ namespace selbefen
 
         private void tmnAppAdd_Click(object sender, EventArgs e)
         {
-            AppAct(clsComm.ACTKIND.INT);
+            AppAct(clsComm.ACTKIND.ADD);
         }
 
         private void tmnAppUp_Click(object sender, EventArgs e)
         {
-            AppAct(clsComm.ACTKIND.UP);
+            AppAct(clsComm.ACTKIND.UPDATE);
         }
 
         private void tmnDFpEdit_Click(object sender, EventArgs e)
@@ -2824,17 +2824,17 @@ namespace selbefen
         #region 要素処理イベント
         private void tmnElmAdd_Click(object sender, EventArgs e)
         {
-            ElementAct(clsComm.ACTKIND.INT);
+            ElementAct(clsComm.ACTKIND.ADD);
         }
 
         private void tmnElmUp_Click(object sender, EventArgs e)
         {
-            ElementAct(clsComm.ACTKIND.UP);
+            ElementAct(clsComm.ACTKIND.UPDATE);
         }
 
         private void tmnElmDel_Click(object sender, EventArgs e)
         {
-            ElementAct(clsComm.ACTKIND.DEL);
+            ElementAct(clsComm.ACTKIND.DELETE);
         }
 
         private void dgvTrnFP_MouseMove(object sender, MouseEventArgs e)
@@ -2900,22 +2900,22 @@ namespace selbefen
             mnuSortID.Checked = mnuSortID_D.Checked = mnuSortName.Checked = mnuSortName_D.Checked = false;   //初期化
             switch (sort_a)
             {
-                case fpwC.SORT_APP.ID_D:
+                case fpwC.SORT_APP.ID:
                     mnuSortID.Enabled = false;
                     mnuSortID.Checked = true;
                     sortName = "NID_A";
                     break;
-                case fpwC.SORT_APP.ID_U:
+                case fpwC.SORT_APP.ID_D:
                     mnuSortID_D.Enabled = false;
                     mnuSortID_D.Checked = true;
                     sortName = "NID_A DESC";
                     break;
-                case fpwC.SORT_APP.Name_D:
+                case fpwC.SORT_APP.NAME:
                     mnuSortName.Enabled = false;
                     mnuSortName.Checked = true;
                     sortName = "CNAME_A";
                     break;
-                case fpwC.SORT_APP.Name_U:
+                case fpwC.SORT_APP.NAME_D:
                     mnuSortName_D.Enabled = false;
                     mnuSortName_D.Checked = true;
                     sortName = "CNAME_A DESC";
@@ -2934,11 +2934,11 @@ namespace selbefen
             mnuElmSortID.Checked = mnuElmSortID_D.Checked = false;   //初期化
             switch (sort_t)
             {
-                case fpwC.SORT_ELM.ID_D:
+                case fpwC.SORT_ELM.ID:
                     this.mnuElmSortID.Enabled = false;
                     this.mnuElmSortID.Checked = true;
                     break;
-                case fpwC.SORT_ELM.ID_U:
+                case fpwC.SORT_ELM.ID_D:
                     this.mnuElmSortID_D.Enabled = false;
                     this.mnuElmSortID_D.Checked = true;
                     listDir = System.ComponentModel.ListSortDirection.Descending;
@@ -2951,32 +2951,32 @@ namespace selbefen
 
         private void mnuSortName_D_Click(object sender, EventArgs e)
         {
-            sortApp(fpwC.SORT_APP.Name_U);
+            sortApp(fpwC.SORT_APP.NAME_D);
         }
 
         private void mnuSortName_Click(object sender, EventArgs e)
         {
-            sortApp(fpwC.SORT_APP.Name_D);
+            sortApp(fpwC.SORT_APP.NAME);
         }
 
         private void mnuSortID_D_Click(object sender, EventArgs e)
         {
-            sortApp(fpwC.SORT_APP.ID_U);
+            sortApp(fpwC.SORT_APP.ID_D);
         }
 
         private void mnuSortID_Click(object sender, EventArgs e)
         {
-            sortApp(fpwC.SORT_APP.ID_D);
+            sortApp(fpwC.SORT_APP.ID);
         }
 
         private void mnuElmSortID_Click(object sender, EventArgs e)
         {
-            sortElm(fpwC.SORT_ELM.ID_D);
+            sortElm(fpwC.SORT_ELM.ID);
         }
 
         private void mnuElmSortID_D_Click(object sender, EventArgs e)
         {
-            sortElm(fpwC.SORT_ELM.ID_U);
+            sortElm(fpwC.SORT_ELM.ID_D);
         }
 
         private void dgvTrnFP_Sorted(object sender, EventArgs e)
