@@ -1,0 +1,9 @@
+namespace lansanex
+{
+    /// <summary>
+    /// トリガーDET画面の基底クラス
+    /// </summary>
+    public class elriTix : estForm
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace estgdmnt
+{
+    static class Program
+    {
+        /// <summary>
+        /// アプリケーションのメイン エントリ ポイント
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmGdMnt());
+        }
+    }
+}
