@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Net;
 using System.Text;
 
 namespace lansanex
@@ -648,7 +647,8 @@ namespace lansanex
 
         private static string html(string s)
         {
-            return WebUtility.HtmlEncode(s).Replace("\r\n", "<br>").Replace("\n", "<br>");
+            return s.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;")
+                .Replace("\r\n", "<br>").Replace("\n", "<br>");
         }
         #endregion
 
