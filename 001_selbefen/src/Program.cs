@@ -31,6 +31,9 @@ namespace selbefen
 
             clsConf conf = new clsConf();
             conf.ldRegs();
+
+            clsComm comm = new clsComm(conf.dataPath, Control.DefaultFont);
+            Application.Run(new frmMain(comm, lic));
         }
     }
 }

@@ -739,7 +739,6 @@ namespace selbefen
             this.bsDiv21.DataMember = "MDIV";
             this.bsDiv21.DataSource = this.dsFpWiz;
             this.bsDiv21.Filter = "NDID = 21";
-            this.bsDiv21.Sort = "NVAL";
             // 
             // dsFpWiz
             // 
@@ -905,7 +904,6 @@ namespace selbefen
             this.bsDiv.DataMember = "MDIV";
             this.bsDiv.DataSource = this.dsFpWiz;
             this.bsDiv.Filter = "NDID = 20";
-            this.bsDiv.Sort = "NVAL";
             // 
             // COMPLEX_T
             // 
@@ -1007,7 +1005,6 @@ namespace selbefen
             // 
             this.bsFP.DataMember = "TFP";
             this.bsFP.DataSource = this.dsFpWiz;
-            this.bsFP.Sort = "NSORT,NID_FP";
             // 
             // NKIND
             // 
@@ -1344,6 +1341,10 @@ namespace selbefen
             ((System.ComponentModel.ISupportInitialize)(this.bsDiv)).EndInit();
             this.cmElm.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bsFP)).EndInit();
+            // Mono applies a BindingSource sort at once, not after the EndInit calls, so it is set here.
+            this.bsDiv21.Sort = "NVAL";
+            this.bsDiv.Sort = "NVAL";
+            this.bsFP.Sort = "NSORT,NID_FP";
             this.ssMain.ResumeLayout(false);
             this.ssMain.PerformLayout();
             this.tsMain.ResumeLayout(false);
