@@ -100,6 +100,8 @@ namespace fpm.Tests
                 r["NSORT"] = i * 10;
                 r["NID_S"] = 1;
                 r["CNAME_F"] = "F" + i;
+                r["BENABLE_F"] = true;
+                r["NRET"] = 1;
                 c.ds.TFILE.Rows.Add(r);
             }
             DataView v = new DataView(c.ds.TFILE);

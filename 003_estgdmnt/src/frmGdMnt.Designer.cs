@@ -186,7 +186,6 @@ namespace estgdmnt
             // 
             this.bsGSC.DataMember = "MADJUST";
             this.bsGSC.DataSource = this.dsFpWiz1;
-            this.bsGSC.Sort = "NID_J";
             this.bsGSC.CurrentChanged += new System.EventHandler(this.bsGSC_CurrentChanged);
             // 
             // dsFpWiz1
@@ -612,6 +611,8 @@ namespace estgdmnt
             ((System.ComponentModel.ISupportInitialize)(this.dgvGSC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsGSC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsFpWiz1)).EndInit();
+            // Mono applies a BindingSource sort at once, not after the EndInit calls, so it is set here.
+            this.bsGSC.Sort = "NID_J";
             this.tlpGuide.ResumeLayout(false);
             this.tlpGuide.PerformLayout();
             this.mnuMain.ResumeLayout(false);
