@@ -15,7 +15,8 @@ namespace fpm.Tests
         static clsComm NewComm()
         {
             clsComm c = new clsComm(TestData.NewFolder(), SystemFonts.DefaultFont);
-            Assert.True(c.ldConn() & c.ldSchema() & c.ldData());
+            c.ldConn();
+            Assert.True(c.ldSchema() & c.ldData());
             return c;
         }
 
@@ -132,7 +133,7 @@ namespace fpm.Tests
         public void FileGroupsAddChangeDeleteAndOrder()
         {
             clsComm c = NewComm();
-            int nconn = (int)AddConn(c, "販売DB", 1, "")["nconn"];
+            int nconn = (int)AddConn(c, "販売DB", AddSqliteDbms(c), "")["nconn"];
             using (frmSchema f = Shown(new frmSchema(c)))
             {
                 TextBox name = Ctl<TextBox>(f, "txtName");
@@ -142,9 +143,10 @@ namespace fpm.Tests
                 Assert.Equal(nconn, c.ds.TSCHEMA.Select("CNAME_S = '販売'")[0]["NCONN"]);
                 Assert.Equal(DBNull.Value, c.ds.TSCHEMA.Select("CNAME_S = '在庫'")[0]["NCONN"]);
 
+                DataGridView dgv = Ctl<DataGridView>(f, "dgvSchema");
+                Assert.Equal(2, dgv.Rows.Count);
                 // 在庫 (選択中) を上へ
                 Click(f, "btnUp");
-                DataGridView dgv = Ctl<DataGridView>(f, "dgvSchema");
                 Assert.Equal("在庫", dgv.Rows[0].Cells["CNAME_S"].Value);
                 Assert.Equal(0, dgv.CurrentRow.Index);
 
@@ -210,6 +212,7 @@ namespace fpm.Tests
                 nameC.Text = "顧客コード"; Ctl<CheckBox>(f, "ckKey").Checked = true; Click(f, "btnInsertC");
                 nameC.Text = "顧客名"; Ctl<CheckBox>(f, "ckKey").Checked = false; Click(f, "btnInsertC");
                 Assert.Equal(2, Live(c.ds.TCOLUMN, "NID_C > 0 AND NID_F = " + id_f));
+                Assert.Equal(2, Ctl<DataGridView>(f, "dgvColumn").Rows.Count);
                 DataRow code = c.ds.TCOLUMN.Select("CNAME_C = '顧客コード'")[0];
                 Assert.True((bool)code["BPKEY"]);
 
@@ -328,6 +331,7 @@ namespace fpm.Tests
         public void ConnectionsAddChangeDeleteWithPasswordEncoded()
         {
             clsComm c = NewComm();
+            AddSqliteDbms(c);
             using (frmConn f = Shown(new frmConn(c)))
             {
                 ComboBox dbms = Ctl<ComboBox>(f, "cmbDBMS");

@@ -154,7 +154,11 @@ namespace lansanex
 			{
 				DataRowView R = g_dvConn.AddNew();
 				if ( toRow( R ) )
+				{
+					// Mono の DataView は追加行を二度通知するので、表を作り直す
+					bsConn.ResetBindings( false );
 					bsConn.Position = cCom.findPosition( dgvConn, "nconn", R["nconn"] );
+				}
 			}
 			txtName.Focus();
 		}

@@ -50,7 +50,6 @@ namespace lansanex
             this.splTD.Panel2.SuspendLayout();
             this.splTD.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPrev)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tCOLUMNBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTmp)).BeginInit();
             this.SuspendLayout();
             // 
@@ -217,6 +216,7 @@ namespace lansanex
             this.BREP,
             this.nREPIDDataGridViewTextBoxColumn,
             this.CMEMO_C});
+            this.tCOLUMNBindingSource.DataSource = this.dsTmp;
             this.dgvPrev.DataMember = "TCOLUMN";
             this.dgvPrev.DataSource = this.tCOLUMNBindingSource;
             this.dgvPrev.Location = new System.Drawing.Point(0, 24);
@@ -337,7 +337,6 @@ namespace lansanex
             // 
             // tCOLUMNBindingSource
             // 
-            this.tCOLUMNBindingSource.DataSource = this.dsTmp;
             this.tCOLUMNBindingSource.Position = 0;
             // 
             // dsTmp
@@ -387,7 +386,6 @@ namespace lansanex
             this.splTD.Panel2.ResumeLayout(false);
             this.splTD.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvPrev)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tCOLUMNBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTmp)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

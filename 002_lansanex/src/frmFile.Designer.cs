@@ -96,11 +96,9 @@ namespace lansanex
 			this.splFiles.SuspendLayout();
 			( (System.ComponentModel.ISupportInitialize)( this.numRET ) ).BeginInit();
 			( (System.ComponentModel.ISupportInitialize)( this.dgvFile ) ).BeginInit();
-			( (System.ComponentModel.ISupportInitialize)( this.tFILEBindingSource ) ).BeginInit();
 			( (System.ComponentModel.ISupportInitialize)( this.dsFpWiz ) ).BeginInit();
 			( (System.ComponentModel.ISupportInitialize)( this.tCOLUMNBindingSource2 ) ).BeginInit();
 			( (System.ComponentModel.ISupportInitialize)( this.dgvColumn ) ).BeginInit();
-			( (System.ComponentModel.ISupportInitialize)( this.tCOLUMNBindingSource ) ).BeginInit();
 			this.SuspendLayout();
 			// 
 			// label1
@@ -386,8 +384,8 @@ namespace lansanex
 			// 
 			// tFILEBindingSource
 			// 
-			this.tFILEBindingSource.DataMember = "TFILE";
 			this.tFILEBindingSource.DataSource = this.dsFpWiz;
+			this.tFILEBindingSource.DataMember = "TFILE";
 			this.tFILEBindingSource.Sort = "NSORT,NID_F";
 			this.tFILEBindingSource.CurrentChanged += new System.EventHandler( this.tFILEBindingSource_CurrentChanged );
 			// 
@@ -556,8 +554,8 @@ namespace lansanex
 			// 
 			// tCOLUMNBindingSource2
 			// 
-			this.tCOLUMNBindingSource2.DataMember = "TCOLUMN";
 			this.tCOLUMNBindingSource2.DataSource = this.dsFpWiz;
+			this.tCOLUMNBindingSource2.DataMember = "TCOLUMN";
 			// 
 			// ckKey
 			// 
@@ -799,8 +797,8 @@ namespace lansanex
 			// 
 			// tCOLUMNBindingSource
 			// 
-			this.tCOLUMNBindingSource.DataMember = "TCOLUMN";
 			this.tCOLUMNBindingSource.DataSource = this.dsFpWiz;
+			this.tCOLUMNBindingSource.DataMember = "TCOLUMN";
 			this.tCOLUMNBindingSource.Filter = "NOT NID_C = 0";
 			this.tCOLUMNBindingSource.Sort = "NSORT,NID_C";
 			this.tCOLUMNBindingSource.CurrentChanged += new System.EventHandler( this.tCOLUMNBindingSource_CurrentChanged );
@@ -857,11 +855,9 @@ namespace lansanex
 			this.splFiles.ResumeLayout( false );
 			( (System.ComponentModel.ISupportInitialize)( this.numRET ) ).EndInit();
 			( (System.ComponentModel.ISupportInitialize)( this.dgvFile ) ).EndInit();
-			( (System.ComponentModel.ISupportInitialize)( this.tFILEBindingSource ) ).EndInit();
 			( (System.ComponentModel.ISupportInitialize)( this.dsFpWiz ) ).EndInit();
 			( (System.ComponentModel.ISupportInitialize)( this.tCOLUMNBindingSource2 ) ).EndInit();
 			( (System.ComponentModel.ISupportInitialize)( this.dgvColumn ) ).EndInit();
-			( (System.ComponentModel.ISupportInitialize)( this.tCOLUMNBindingSource ) ).EndInit();
 			this.ResumeLayout( false );
 			this.PerformLayout();
 		}

@@ -189,6 +189,8 @@ namespace lansanex
 					int id = Convert.ToInt32( R["NID_F"] );
 					// The new file ID is registered with cCom before the position moves.
 					cCom.addCalcRow( id );
+					// Mono's DataView reports the added row twice; a reset drops the grid's extra row.
+					tFILEBindingSource.ResetBindings( false );
 
 					// The grid index of the new row is looked up by ID because the sort by NSORT
 					// may place it anywhere.
@@ -437,6 +439,7 @@ namespace lansanex
 				DataRowView R = g_dvClm1.AddNew();
 				if ( toRowC( R, clsComm.ACTKIND.ADD ) )
 				{
+					tCOLUMNBindingSource.ResetBindings( false );
 					tCOLUMNBindingSource.Position =
 						cCom.findPosition( dgvColumn, "NID_C", R["NID_C"] );
 				}

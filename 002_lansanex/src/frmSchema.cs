@@ -168,7 +168,11 @@ namespace lansanex
 			{
 				DataRowView R = g_dvSchema.AddNew();
 				if ( toRow( R, clsComm.ACTKIND.ADD ) )
+				{
+					// Mono の DataView は追加行を二度通知するので、表を作り直す
+					bsSchema.ResetBindings( false );
 					bsSchema.Position = cCom.findPosition( dgvSchema, "NID_S", R["NID_S"] );
+				}
 			}
 			txtName.Focus();
 		}
