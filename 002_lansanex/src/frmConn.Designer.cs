@@ -121,12 +121,12 @@ namespace lansanex
 			// lblC1
 			// 
 			this.lblC1.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC1.Location = new System.Drawing.Point( 290, 27 );
+			this.lblC1.Location = new System.Drawing.Point( 290, 24 );
 			this.lblC1.Name = "lblC1";
-			this.lblC1.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC1.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC1.TabIndex = 0;
 			this.lblC1.Text = "接続名：";
-			this.lblC1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.lblC1.Font = new System.Drawing.Font( this.Font, System.Drawing.FontStyle.Bold );
 			// 
 			// txtName
@@ -140,12 +140,12 @@ namespace lansanex
 			// lblC2
 			// 
 			this.lblC2.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC2.Location = new System.Drawing.Point( 290, 51 );
+			this.lblC2.Location = new System.Drawing.Point( 290, 48 );
 			this.lblC2.Name = "lblC2";
-			this.lblC2.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC2.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC2.TabIndex = 2;
 			this.lblC2.Text = "ＤＢＭＳ：";
-			this.lblC2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// cmbDBMS
 			// 
@@ -160,12 +160,12 @@ namespace lansanex
 			// lblC3
 			// 
 			this.lblC3.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC3.Location = new System.Drawing.Point( 290, 75 );
+			this.lblC3.Location = new System.Drawing.Point( 290, 72 );
 			this.lblC3.Name = "lblC3";
-			this.lblC3.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC3.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC3.TabIndex = 4;
 			this.lblC3.Text = "ＯＤＢＣ名：";
-			this.lblC3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtOdbc
 			// 
@@ -178,12 +178,12 @@ namespace lansanex
 			// lblC4
 			// 
 			this.lblC4.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC4.Location = new System.Drawing.Point( 290, 99 );
+			this.lblC4.Location = new System.Drawing.Point( 290, 96 );
 			this.lblC4.Name = "lblC4";
-			this.lblC4.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC4.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC4.TabIndex = 6;
 			this.lblC4.Text = "サーバ：";
-			this.lblC4.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtServer
 			// 
@@ -196,12 +196,12 @@ namespace lansanex
 			// lblC5
 			// 
 			this.lblC5.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC5.Location = new System.Drawing.Point( 290, 123 );
+			this.lblC5.Location = new System.Drawing.Point( 290, 120 );
 			this.lblC5.Name = "lblC5";
-			this.lblC5.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC5.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC5.TabIndex = 8;
 			this.lblC5.Text = "データベース：";
-			this.lblC5.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtDBName
 			// 
@@ -214,12 +214,12 @@ namespace lansanex
 			// lblC6
 			// 
 			this.lblC6.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC6.Location = new System.Drawing.Point( 290, 147 );
+			this.lblC6.Location = new System.Drawing.Point( 290, 144 );
 			this.lblC6.Name = "lblC6";
-			this.lblC6.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC6.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC6.TabIndex = 10;
 			this.lblC6.Text = "パス：";
-			this.lblC6.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtPath
 			// 
@@ -232,12 +232,12 @@ namespace lansanex
 			// lblC7
 			// 
 			this.lblC7.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC7.Location = new System.Drawing.Point( 290, 171 );
+			this.lblC7.Location = new System.Drawing.Point( 290, 168 );
 			this.lblC7.Name = "lblC7";
-			this.lblC7.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC7.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC7.TabIndex = 12;
 			this.lblC7.Text = "ユーザＩＤ：";
-			this.lblC7.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtUser
 			// 
@@ -250,12 +250,12 @@ namespace lansanex
 			// lblC8
 			// 
 			this.lblC8.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblC8.Location = new System.Drawing.Point( 290, 195 );
+			this.lblC8.Location = new System.Drawing.Point( 290, 192 );
 			this.lblC8.Name = "lblC8";
-			this.lblC8.Size = new System.Drawing.Size( 90, 12 );
+			this.lblC8.Size = new System.Drawing.Size( 90, 19 );
 			this.lblC8.TabIndex = 14;
 			this.lblC8.Text = "パスワード：";
-			this.lblC8.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblC8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtPasswd
 			// 

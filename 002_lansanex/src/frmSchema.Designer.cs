@@ -124,12 +124,12 @@ namespace lansanex
 			// lblS1
 			// 
 			this.lblS1.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblS1.Location = new System.Drawing.Point( 330, 27 );
+			this.lblS1.Location = new System.Drawing.Point( 330, 24 );
 			this.lblS1.Name = "lblS1";
-			this.lblS1.Size = new System.Drawing.Size( 80, 12 );
+			this.lblS1.Size = new System.Drawing.Size( 80, 19 );
 			this.lblS1.TabIndex = 0;
 			this.lblS1.Text = "グループ名：";
-			this.lblS1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblS1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.lblS1.Font = new System.Drawing.Font( this.Font, System.Drawing.FontStyle.Bold );
 			// 
 			// txtName
@@ -143,12 +143,12 @@ namespace lansanex
 			// lblS2
 			// 
 			this.lblS2.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblS2.Location = new System.Drawing.Point( 330, 51 );
+			this.lblS2.Location = new System.Drawing.Point( 330, 48 );
 			this.lblS2.Name = "lblS2";
-			this.lblS2.Size = new System.Drawing.Size( 80, 12 );
+			this.lblS2.Size = new System.Drawing.Size( 80, 19 );
 			this.lblS2.TabIndex = 2;
 			this.lblS2.Text = "接続先：";
-			this.lblS2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblS2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// cmbConn
 			// 
@@ -163,12 +163,12 @@ namespace lansanex
 			// lblS3
 			// 
 			this.lblS3.Anchor = ( (System.Windows.Forms.AnchorStyles)( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) );
-			this.lblS3.Location = new System.Drawing.Point( 330, 75 );
+			this.lblS3.Location = new System.Drawing.Point( 330, 72 );
 			this.lblS3.Name = "lblS3";
-			this.lblS3.Size = new System.Drawing.Size( 80, 12 );
+			this.lblS3.Size = new System.Drawing.Size( 80, 19 );
 			this.lblS3.TabIndex = 4;
 			this.lblS3.Text = "メモ：";
-			this.lblS3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblS3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtMemo
 			// 
