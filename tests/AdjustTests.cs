@@ -14,12 +14,6 @@ namespace fpm.Tests
             return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
         }
 
-        static void Call(object frm, string name)
-        {
-            frm.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(frm, new object[] { null, EventArgs.Empty });
-        }
-
         static clsComm NewComm()
         {
             clsComm comm = new clsComm(TestData.NewFolder(), SystemFonts.DefaultFont);
@@ -61,7 +55,7 @@ namespace fpm.Tests
         static frmAdjust OpenAdjust(clsComm comm, int id_a)
         {
             frmAdjust frm = new frmAdjust(comm, id_a);
-            Call(frm, "frmAdjust_Load");
+            frm.Show();
             return frm;
         }
 
@@ -92,6 +86,7 @@ namespace fpm.Tests
             clsComm comm = NewComm();
             using (frmAdjHelp frm = new frmAdjHelp(comm, 2, 3))
             {
+                frm.Show();
                 Assert.True(Ctl<RadioButton>(frm, "rbAdj3").Checked);
                 RadioButton rb = Ctl<RadioButton>(frm, "rbAdj1");
                 DsFpWiz.MAJGUIDERow g = (DsFpWiz.MAJGUIDERow)comm.ds.MAJGUIDE.Rows.Find(new object[] { 2, 1 });
@@ -122,6 +117,7 @@ namespace fpm.Tests
         {
             using (frmRefAdj frm = new frmRefAdj(dst, comm))
             {
+                frm.Show();
                 ListBox lst = Ctl<ListBox>(frm, "lstApp");
                 Assert.Equal(1, lst.Items.Count);
                 lst.SelectedIndex = 0;
@@ -166,8 +162,7 @@ namespace fpm.Tests
             {
                 Ctl<DataGridView>(frm, "dgvAdj").Rows[0].Cells["celCbAdj"].Value = "4";
                 CopyRatings(comm, dst);
-                frm.GetType().GetMethod("frmAdjust_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(frm, new object[] { null, new FormClosingEventArgs(CloseReason.UserClosing, false) });
+                frm.Close();
             }
             Assert.Equal(1, Rating(comm, dst, 1));
             Assert.Equal(1, Rating(comm, dst, 14));

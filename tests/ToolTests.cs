@@ -11,6 +11,7 @@ using Xunit;
 
 namespace fpm.Tests
 {
+    [Collection("Registry")]
     public class ToolTests
     {
         const string REG_ROOT = @"Software\FreePlanetsDock";
@@ -47,6 +48,7 @@ namespace fpm.Tests
                 clsConf conf = new clsConf();
                 using (frmOpt frm = new frmOpt(comm, conf))
                 {
+                    frm.Show();
                     Ctl<ComboBox>(frm, "cmbView").SelectedValue = key;
                     Ctl<RadioButton>(frm, "rbDataPath").Checked = true;
                     Ctl<TextBox>(frm, "txtDataPath").Text = dir;
