@@ -2945,6 +2945,8 @@ namespace selbefen
                     listDir = System.ComponentModel.ListSortDirection.Descending;
                     break;
             }
+            // Mono sorts a bound grid only while it has rows, so the view takes the order as well.
+            g_dvFP.Sort = (listDir == System.ComponentModel.ListSortDirection.Descending) ? "NID_FP DESC" : "NID_FP";
             this.dgvTrnFP.Sort(this.dgvTrnFP.Columns["celTxtNID_FP"], listDir);
             cCom.dir_elm = sort_t;
             cConf.elmSort = Convert.ToInt32(sort_t);
