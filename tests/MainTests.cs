@@ -84,7 +84,7 @@ namespace fpm.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                     {
-                        if (f.Modal && f.Visible && !seen.Contains(f))
+                        if (f.Modal && f.Visible && !f.InvokeRequired && !seen.Contains(f))
                         {
                             seen.Add(f);
                             object st = seen.Count <= steps.Length ? steps[seen.Count - 1] : DialogResult.Cancel;
@@ -179,12 +179,12 @@ namespace fpm.Tests
             foreach (int f in new[] { f1, f2 })
             {
                 for (int i = 1; i <= 3; i++)
-                    Add(ds.TCOLUMN, "NID_F", f, "NID_C", i, "NSORT", i, "CNAME_C", "項目" + i, "BENABLE_C", true);
+                    Add(ds.TCOLUMN, "NID_F", f, "NID_C", i, "NSORT", i, "CNAME_C", "項目" + i, "BENABLE_C", true, "BREP", false);
             }
             int a = (int)Add(ds.TAPP, "NSORT", 1, "CNAME_A", "販売", "NPRAC", 0)["NID_A"];
             Add(ds.TAPP, "NSORT", 2, "CNAME_A", "在庫", "NPRAC", 0);
             int ei = (int)Add(ds.TFP, "NSORT", 1, "NID_A", a, "CTITLE", "受注登録", "NKIND", 1, "NCOMP", 1, "NUFP", 3)["NID_FP"];
-            int eq = (int)Add(ds.TFP, "NSORT", 2, "NID_A", a, "CTITLE", "受注照会", "NKIND", 3, "NCOMP", 1, "NUFP", 3)["NID_FP"];
+            int eq = (int)Add(ds.TFP, "NSORT", 2, "NID_A", a, "CTITLE", "受注照会", "CMEMO_FP", "月別", "NKIND", 3, "NCOMP", 1, "NUFP", 3)["NID_FP"];
             int[][] dets = { new[] { ei, f1, 1, 1 }, new[] { ei, f1, 2, 1 }, new[] { ei, f1, 3, 1 }, new[] { ei, f2, 1, 0 },
                 new[] { eq, f1, 1, 0 }, new[] { eq, f1, 2, 0 } };
             foreach (int[] d in dets)
@@ -402,6 +402,26 @@ namespace fpm.Tests
             Modal(() => m.Close());                             // 保存済み: 問わない
             m = Open(dir);
             Assert.Contains("経理", Apps(m));
+            Quit(m);
+        }
+
+        [Fact]
+        public void FieldListAndMemoWindowsFollowTheSelection()
+        {
+            frmMain m = Open(Sample());
+            Select(m, "販売");
+            Menu(m, "mnuFldLst_Click");
+            frmFieldList fl = F<frmFieldList>(m, "g_FrmFieldList");
+            Assert.True(fl.IsShow);
+            Assert.Equal(2, F<DataGridView>(fl, "dgvFile").Rows.Count);
+            Select(m, "在庫");
+            Assert.Equal(0, F<DataGridView>(fl, "dgvFile").Rows.Count);
+
+            Select(m, "販売");
+            Menu(m, "tsbMemo_Click");
+            DataGridView dgv = F<DataGridView>(m, "dgvTrnFP");
+            Call(m, "dgvTrnFP_CellClick", dgv, new DataGridViewCellEventArgs(dgv.Columns["celTxtCTITLE"].Index, 1));
+            Assert.Equal("月別", F<TextBox>(F<frmMemoView>(Comm(m), "p_frmMemo"), "txtMemo").Text);
             Quit(m);
         }
 
