@@ -14,7 +14,8 @@ namespace fpm.Tests
     [Collection("Registry")]
     public class GdMntTests
     {
-        const string ROOT = @"Software\FreePlanetsDock\fpm";
+        const string MAKER = @"Software\FreePlanetsDock";
+        const string ROOT = MAKER + @"\fpm";
         const string CONF = ROOT + @"\1.0\CONF";
 
         static T Field<T>(object o, string name)
@@ -26,6 +27,7 @@ namespace fpm.Tests
         public void GuideEditedUpdatedAndSavedIsReadBack()
         {
             string dir = TestData.NewFolder();
+            bool hadMaker = Registry.CurrentUser.OpenSubKey(MAKER) != null;
             bool had = Registry.CurrentUser.OpenSubKey(ROOT) != null;
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(CONF))
             {
@@ -68,6 +70,13 @@ namespace fpm.Tests
                 else
                 {
                     Registry.CurrentUser.DeleteSubKeyTree(ROOT, false);
+                    using (RegistryKey m = Registry.CurrentUser.OpenSubKey(MAKER))
+                    {
+                        if (!hadMaker && m != null && m.SubKeyCount == 0)
+                        {
+                            Registry.CurrentUser.DeleteSubKey(MAKER, false);
+                        }
+                    }
                 }
             }
         }
