@@ -29,8 +29,11 @@ namespace fpm.Tests
             string dir = TestData.NewFolder();
             bool hadMaker = Registry.CurrentUser.OpenSubKey(MAKER) != null;
             bool had = Registry.CurrentUser.OpenSubKey(ROOT) != null;
+            object oldCur = null, oldPath = null;
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(CONF))
             {
+                oldCur = k.GetValue("DATACUR");
+                oldPath = k.GetValue("DATAPATH");
                 k.SetValue("DATACUR", false);
                 k.SetValue("DATAPATH", dir);
             }
@@ -63,8 +66,8 @@ namespace fpm.Tests
                 {
                     using (RegistryKey k = Registry.CurrentUser.CreateSubKey(CONF))
                     {
-                        k.DeleteValue("DATACUR", false);
-                        k.DeleteValue("DATAPATH", false);
+                        if (oldCur == null) k.DeleteValue("DATACUR", false); else k.SetValue("DATACUR", oldCur);
+                        if (oldPath == null) k.DeleteValue("DATAPATH", false); else k.SetValue("DATAPATH", oldPath);
                     }
                 }
                 else
