@@ -14,7 +14,8 @@ namespace fpm.Tests
     [Collection("Registry")]
     public class GdMntTests
     {
-        const string ROOT = @"Software\FreePlanetsDock\fpm";
+        const string MAKER = @"Software\FreePlanetsDock";
+        const string ROOT = MAKER + @"\fpm";
         const string CONF = ROOT + @"\1.0\CONF";
 
         static T Field<T>(object o, string name)
@@ -26,9 +27,13 @@ namespace fpm.Tests
         public void GuideEditedUpdatedAndSavedIsReadBack()
         {
             string dir = TestData.NewFolder();
+            bool hadMaker = Registry.CurrentUser.OpenSubKey(MAKER) != null;
             bool had = Registry.CurrentUser.OpenSubKey(ROOT) != null;
+            object oldCur = null, oldPath = null;
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(CONF))
             {
+                oldCur = k.GetValue("DATACUR");
+                oldPath = k.GetValue("DATAPATH");
                 k.SetValue("DATACUR", false);
                 k.SetValue("DATAPATH", dir);
             }
@@ -61,13 +66,20 @@ namespace fpm.Tests
                 {
                     using (RegistryKey k = Registry.CurrentUser.CreateSubKey(CONF))
                     {
-                        k.DeleteValue("DATACUR", false);
-                        k.DeleteValue("DATAPATH", false);
+                        if (oldCur == null) k.DeleteValue("DATACUR", false); else k.SetValue("DATACUR", oldCur);
+                        if (oldPath == null) k.DeleteValue("DATAPATH", false); else k.SetValue("DATAPATH", oldPath);
                     }
                 }
                 else
                 {
                     Registry.CurrentUser.DeleteSubKeyTree(ROOT, false);
+                    using (RegistryKey m = Registry.CurrentUser.OpenSubKey(MAKER))
+                    {
+                        if (!hadMaker && m != null && m.SubKeyCount == 0)
+                        {
+                            Registry.CurrentUser.DeleteSubKey(MAKER, false);
+                        }
+                    }
                 }
             }
         }
