@@ -15,8 +15,7 @@ namespace fpm.Tests
         static clsComm NewComm()
         {
             clsComm c = new clsComm(TestData.NewFolder(), SystemFonts.DefaultFont);
-            c.ldConn();
-            Assert.True(c.ldSchema() & c.ldData());
+            Assert.True(c.ldConn() & c.ldSchema() & c.ldData());
             return c;
         }
 
