@@ -251,7 +251,6 @@ public partial class frmFP {
 		// 
 		this.tFILEBindingSource.DataMember = "TFILE";
 		this.tFILEBindingSource.DataSource = this.dsFpWiz;
-		this.tFILEBindingSource.Sort = "NSORT, NID_F";
 		this.tFILEBindingSource.CurrentChanged += new System.EventHandler(this.tFILEBindingSource_CurrentChanged);
 		// 
 		// dsFpWiz
@@ -278,7 +277,6 @@ public partial class frmFP {
 		// 
 		this.tSCHEMABindingSource.DataMember = "TSCHEMA";
 		this.tSCHEMABindingSource.DataSource = this.dsFpWiz;
-		this.tSCHEMABindingSource.Sort = "NSORT DESC, NID_S DESC";
 		// 
 		// label1
 		// 
@@ -601,7 +599,6 @@ public partial class frmFP {
 		// 
 		this.tCOLUMNBindingSource.DataMember = "TCOLUMN";
 		this.tCOLUMNBindingSource.DataSource = this.dsFpWiz;
-		this.tCOLUMNBindingSource.Sort = "NSORT, NID_C";
 		// 
 		// chkW
 		// 
@@ -983,6 +980,10 @@ public partial class frmFP {
 		this.splTD.Panel2.ResumeLayout(false);
 		this.splTD.ResumeLayout(false);
 		((System.ComponentModel.ISupportInitialize)(this.dgvDET)).EndInit();
+		// Mono applies a BindingSource sort at once, not after the EndInit calls, so it is set here.
+		this.tFILEBindingSource.Sort = "NSORT, NID_F";
+		this.tSCHEMABindingSource.Sort = "NSORT DESC, NID_S DESC";
+		this.tCOLUMNBindingSource.Sort = "NSORT, NID_C";
 		this.cmDET.ResumeLayout(false);
 		this.ssbFP.ResumeLayout(false);
 		this.ssbFP.PerformLayout();
