@@ -286,5 +286,7 @@ namespace lansanex
 		private System.Windows.Forms.DataGridViewTextBoxColumn NADD;
 		private System.Windows.Forms.DataGridViewTextBoxColumn CNAME_C;
 		private System.Windows.Forms.DataGridViewTextBoxColumn CMEMO;
+		private System.Windows.Forms.Button btnOK;
+		private System.Windows.Forms.Button btnCancel;
 	}
 }
