@@ -61,7 +61,7 @@ namespace lansanex
             this.txtExplan.ReadOnly = true;
             this.txtExplan.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtExplan.Size = new System.Drawing.Size(464, 60);
-            this.txtExplan.TabIndex = 1;
+            this.txtExplan.TabIndex = 4;
             this.txtExplan.TabStop = false;
             // 
             // grpAdj
@@ -78,7 +78,7 @@ namespace lansanex
             this.grpAdj.Location = new System.Drawing.Point(8, 96);
             this.grpAdj.Name = "grpAdj";
             this.grpAdj.Size = new System.Drawing.Size(464, 244);
-            this.grpAdj.TabIndex = 2;
+            this.grpAdj.TabIndex = 1;
             this.grpAdj.TabStop = false;
             this.grpAdj.Text = "評価点";
             // 
@@ -142,7 +142,7 @@ namespace lansanex
             this.btnOK.Location = new System.Drawing.Point(316, 348);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
-            this.btnOK.TabIndex = 3;
+            this.btnOK.TabIndex = 2;
             this.btnOK.Text = "確定";
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
@@ -154,7 +154,7 @@ namespace lansanex
             this.btnCancel.Location = new System.Drawing.Point(397, 348);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
-            this.btnCancel.TabIndex = 4;
+            this.btnCancel.TabIndex = 3;
             this.btnCancel.Text = "キャンセル";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 

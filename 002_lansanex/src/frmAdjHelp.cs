@@ -57,7 +57,8 @@ namespace lansanex
             {
                 DsFpWiz.MAJGUIDERow g =
                     (DsFpWiz.MAJGUIDERow)cCom.ds.MAJGUIDE.Rows.Find(new object[] { p_id_j, i });
-                g_rbAdj[i].Text = i.ToString() + " : " +
+                // &0～&5 : 数字キーでも選べる
+                g_rbAdj[i].Text = "&" + i.ToString() + " : " +
                     (g != null ? clsCalc.ToNullString(g["CGUIDE"]) : "");
                 g_rbAdj[i].Checked = (i == p_adj);
             }
