@@ -11,6 +11,10 @@ using Microsoft.Win32;
 using selbefen;
 using Xunit;
 
+// Dialogs and message boxes in the tests are answered from timers that look at every open form,
+// so the test classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace fpm.Tests
 {
     /// <summary>主画面 (frmMain) の仕事。ライセンス確認の後ろで、ファイルを読んでいないライセンスで作る</summary>
