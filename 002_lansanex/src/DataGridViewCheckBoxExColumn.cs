@@ -51,6 +51,17 @@ namespace lansanex
 			return cell;
 		}
 
+		// A check box has no editing control. Mono's base cell throws for that when
+		// DataGridView.RefreshEdit is called while a check box cell is current.
+		public override void InitializeEditingControl(int rowIndex, object initialFormattedValue,
+			DataGridViewCellStyle dataGridViewCellStyle)
+		{
+			if (this.DataGridView != null && this.DataGridView.EditingControl != null)
+			{
+				base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+			}
+		}
+
 		#region 操作の無効化
 		protected override void OnContentClick(DataGridViewCellEventArgs e)
 		{
