@@ -1549,6 +1549,9 @@ namespace selbefen
             bsDiv21.DataSource = g_dvDiv21;
 
             celTxtNID_FP.Visible = false;
+
+            dgvDataFP.EditingControlShowing += dgvComp_EditingControlShowing;
+            dgvTrnFP.EditingControlShowing += dgvComp_EditingControlShowing;
         }
         #endregion
 
@@ -2326,6 +2329,37 @@ namespace selbefen
             if (this.dgvTrnFP.IsCurrentCellDirty)
             {
                 this.dgvTrnFP.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        // Mono's grid combo box neither marks the cell dirty nor maps the chosen name back to its
+        // value, so the chosen complexity is written to the cell here.
+        private void dgvComp_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox cb = e.Control as ComboBox;
+            if (cb != null)
+            {
+                cb.SelectionChangeCommitted -= cbComp_SelectionChangeCommitted;
+                cb.SelectionChangeCommitted += cbComp_SelectionChangeCommitted;
+            }
+        }
+
+        private void cbComp_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            DataGridView dgv = ((IDataGridViewEditingControl)cb).EditingControlDataGridView;
+            if (dgv != null && cb.SelectedValue != null)
+            {
+                object v = cb.SelectedValue;
+                DataGridViewCell cell = dgv.CurrentCell;
+                // After the edit ends, so that the grid is not in edit mode when the totals are
+                // recalculated and the data set accepts the change.
+                dgv.BeginInvoke((MethodInvoker)delegate
+                {
+                    dgv.CancelEdit();
+                    dgv.EndEdit();
+                    cell.Value = v;
+                });
             }
         }
 
