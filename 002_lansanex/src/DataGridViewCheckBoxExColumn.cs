@@ -51,6 +51,17 @@ namespace lansanex
 			return cell;
 		}
 
+		/// <summary>
+		/// チェックボックスに編集コントロールは無い。編集中の値をセルの値に戻すだけにする
+		/// (Mono の DataGridView.RefreshEdit はチェックボックスのセルにもこれを呼ぶ)
+		/// </summary>
+		public override void InitializeEditingControl(int rowIndex, object initialFormattedValue,
+			DataGridViewCellStyle dataGridViewCellStyle)
+		{
+			this.EditingCellValueChanged = false;
+			this.PrepareEditingCellForEdit(false);
+		}
+
 		#region 操作の無効化
 		protected override void OnContentClick(DataGridViewCellEventArgs e)
 		{

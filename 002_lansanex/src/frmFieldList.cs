@@ -76,11 +76,11 @@ namespace lansanex
             // field lists against half-made element columns.
             g_loaded = false;
 
-            // Element columns are named Elm1, Elm2, ... with no gaps, so removing upward until
-            // Remove throws on the first missing name drops them all; the exception ends the loop.
+            // Element columns are named Elm1, Elm2, ... with no gaps, so removing upward until the
+            // first missing name drops them all (Mono's Remove does not throw on a missing name).
             try
             {
-                for (int i = 1; ; i++)
+                for (int i = 1; dgvField.Columns.Contains("Elm" + i.ToString()); i++)
                 {
                     dgvField.Columns.Remove("Elm" + i.ToString());
                 }
