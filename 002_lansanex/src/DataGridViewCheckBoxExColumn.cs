@@ -51,15 +51,15 @@ namespace lansanex
 			return cell;
 		}
 
-		// A check box has no editing control. Mono's base cell throws for that when
-		// DataGridView.RefreshEdit is called while a check box cell is current.
+		/// <summary>
+		/// チェックボックスに編集コントロールは無い。編集中の値をセルの値に戻すだけにする
+		/// (Mono の DataGridView.RefreshEdit はチェックボックスのセルにもこれを呼ぶ)
+		/// </summary>
 		public override void InitializeEditingControl(int rowIndex, object initialFormattedValue,
 			DataGridViewCellStyle dataGridViewCellStyle)
 		{
-			if (this.DataGridView != null && this.DataGridView.EditingControl != null)
-			{
-				base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
-			}
+			this.EditingCellValueChanged = false;
+			this.PrepareEditingCellForEdit(false);
 		}
 
 		#region 操作の無効化
