@@ -35,6 +35,8 @@ namespace lansanex
 			set
 			{
 				p_enabled = value;
+				// 使用不可の間は編集させない (列が ReadOnly でも、使用可のセルは編集できる)
+				this.ReadOnly = !value;
 				// 描き直し
 				if (this.DataGridView != null && this.RowIndex >= 0 && this.ColumnIndex >= 0)
 				{
@@ -60,6 +62,20 @@ namespace lansanex
 		{
 			this.EditingCellValueChanged = false;
 			this.PrepareEditingCellForEdit(false);
+		}
+
+		/// <summary>
+		/// 読み取り専用かどうかは列や行ではなく使用可否で決める
+		/// (Mono の DataGridView は編集開始の可否をここで見る)
+		/// </summary>
+		public override DataGridViewElementStates GetInheritedState(int rowIndex)
+		{
+			DataGridViewElementStates st = base.GetInheritedState(rowIndex);
+			if (p_enabled)
+			{
+				return st & ~DataGridViewElementStates.ReadOnly;
+			}
+			return st | DataGridViewElementStates.ReadOnly;
 		}
 
 		#region 操作の無効化

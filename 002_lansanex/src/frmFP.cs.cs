@@ -829,6 +829,12 @@ public partial class frmFP : estForm {
 						DataRowView[] rows = dv.FindRows(nadd);
 						if (rows.Length > 0) {
 							rows[0].Delete();
+							// A field DET's fields go with it, or they would count for FTR and the next DET given this NADD.
+							if (kind == TRN_KIND.FIELD) {
+								foreach (DataRow f in cCom.ds.TTRNFLDS.Select(dv.RowFilter + " AND NADD = " + nadd.ToString())) {
+									f.Delete();
+								}
+							}
 							rslt = DialogResult.OK;
 						}
 					}
