@@ -57,7 +57,7 @@ namespace lansanex
 			this.label1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label1.Location = new System.Drawing.Point(0, 0);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(484, 12);
+			this.label1.Size = new System.Drawing.Size(484, 16);
 			this.label1.TabIndex = 5;
 			this.label1.Text = "アプリケーション選択";
 			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -70,7 +70,7 @@ namespace lansanex
 			this.cmbApp.DisplayMember = "CNAME_A";
 			this.cmbApp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbApp.FormattingEnabled = true;
-			this.cmbApp.Location = new System.Drawing.Point(0, 14);
+			this.cmbApp.Location = new System.Drawing.Point(0, 18);
 			this.cmbApp.Name = "cmbApp";
 			this.cmbApp.Size = new System.Drawing.Size(484, 20);
 			this.cmbApp.TabIndex = 0;
@@ -82,7 +82,7 @@ namespace lansanex
 			this.splElm.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 				| System.Windows.Forms.AnchorStyles.Left)
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.splElm.Location = new System.Drawing.Point(0, 37);
+			this.splElm.Location = new System.Drawing.Point(0, 41);
 			this.splElm.Name = "splElm";
 			// 
 			// splElm.Panel1
@@ -94,7 +94,7 @@ namespace lansanex
 			// 
 			this.splElm.Panel2.Controls.Add(this.dgvDET);
 			this.splElm.Panel2.Controls.Add(this.label3);
-			this.splElm.Size = new System.Drawing.Size(484, 297);
+			this.splElm.Size = new System.Drawing.Size(484, 293);
 			this.splElm.SplitterDistance = 200;
 			this.splElm.TabIndex = 1;
 			// 
@@ -105,7 +105,7 @@ namespace lansanex
 			this.label2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label2.Location = new System.Drawing.Point(0, 0);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(200, 12);
+			this.label2.Size = new System.Drawing.Size(200, 16);
 			this.label2.TabIndex = 1;
 			this.label2.Text = "機能要素";
 			this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -122,14 +122,14 @@ namespace lansanex
 			this.dgvElm.DataSource = this.tFPBindingSource;
 			this.dgvElm.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvElm.EnableHeadersVisualStyles = false;
-			this.dgvElm.Location = new System.Drawing.Point(0, 12);
+			this.dgvElm.Location = new System.Drawing.Point(0, 16);
 			this.dgvElm.MultiSelect = false;
 			this.dgvElm.Name = "dgvElm";
 			this.dgvElm.ReadOnly = true;
 			this.dgvElm.RowHeadersWidth = 24;
 			this.dgvElm.RowTemplate.Height = 21;
 			this.dgvElm.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.dgvElm.Size = new System.Drawing.Size(200, 285);
+			this.dgvElm.Size = new System.Drawing.Size(200, 277);
 			this.dgvElm.StandardTab = true;
 			this.dgvElm.TabIndex = 0;
 			// 
@@ -161,7 +161,7 @@ namespace lansanex
 			this.label3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.label3.Location = new System.Drawing.Point(0, 0);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(280, 12);
+			this.label3.Size = new System.Drawing.Size(280, 16);
 			this.label3.TabIndex = 1;
 			this.label3.Text = "ＤＥＴ";
 			this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -178,14 +178,14 @@ namespace lansanex
 			this.CMEMO});
 			this.dgvDET.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvDET.EnableHeadersVisualStyles = false;
-			this.dgvDET.Location = new System.Drawing.Point(0, 12);
+			this.dgvDET.Location = new System.Drawing.Point(0, 16);
 			this.dgvDET.MultiSelect = false;
 			this.dgvDET.Name = "dgvDET";
 			this.dgvDET.ReadOnly = true;
 			this.dgvDET.RowHeadersWidth = 24;
 			this.dgvDET.RowTemplate.Height = 21;
 			this.dgvDET.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.dgvDET.Size = new System.Drawing.Size(280, 285);
+			this.dgvDET.Size = new System.Drawing.Size(280, 277);
 			this.dgvDET.StandardTab = true;
 			this.dgvDET.TabIndex = 0;
 			this.dgvDET.TabStop = false;
