@@ -260,7 +260,7 @@ namespace lansanex
                     int comp = -1;
                     if (isManualPractice())
                     {
-                        comp = getManualDataComp(id_a, id_f);
+                        comp = getManualComp(ds.TDATACOMP, "NID_A = " + id_a.ToString() + " AND NID_F = " + id_f.ToString());
                     }
                     p_Complex = (comp >= 0) ? comp : dataComplex(getRet(id_f), DET);
                     break;
@@ -301,12 +301,12 @@ namespace lansanex
             }
         }
 
-        /// <summary>手動で指定したデータファンクションの複雑度 (無ければ -1)</summary>
-        private int getManualDataComp(int id_a, int id_f)
+        /// <summary>手動で指定した複雑度 (TDATACOMP / TFPCOMP、無ければ -1)</summary>
+        private int getManualComp(DataTable t, string filter)
         {
-            using (DataView dv = new DataView(ds.TDATACOMP))
+            using (DataView dv = new DataView(t))
             {
-                dv.RowFilter = "NID_A = " + id_a.ToString() + " AND NID_F = " + id_f.ToString();
+                dv.RowFilter = filter;
                 return (dv.Count > 0) ? clsCalc.ToIndexInt(dv[0]["NCOMP"]) : -1;
             }
         }
@@ -366,7 +366,7 @@ namespace lansanex
                     int comp = -1;
                     if (isManualPractice())
                     {
-                        comp = getManualTrnComp(id_fp);
+                        comp = getManualComp(ds.TFPCOMP, "NID_FP = " + id_fp.ToString());
                     }
                     p_Complex = (comp >= 0) ? comp : trnComplex(kind, FTR, DET);
                     break;
@@ -414,16 +414,6 @@ namespace lansanex
             }
         }
 
-        /// <summary>手動で指定した要素処理の複雑度 (無ければ -1)</summary>
-        private int getManualTrnComp(int id_fp)
-        {
-            using (DataView dv = new DataView(ds.TFPCOMP))
-            {
-                dv.RowFilter = "NID_FP = " + id_fp.ToString();
-                return (dv.Count > 0) ? clsCalc.ToIndexInt(dv[0]["NCOMP"]) : -1;
-            }
-        }
-
         /// <summary>
         /// 要素処理のフィールドDETに書込みが無ければ true (照会の書込みは警告になる)
         /// </summary>
@@ -441,35 +431,21 @@ namespace lansanex
         /// </summary>
         public string mkDetInfo(int id_fp, int nadd)
         {
-            List<int[]> flds = new List<int[]>();
-            using (DataView dv = new DataView(ds.TTRNFLDS))
+            clsUseFields flds = new clsUseFields(this);
+            foreach (DataRow r in ds.TTRNFLDS.Select("NID_FP = " + id_fp.ToString() + " AND NADD = " + nadd.ToString()))
             {
-                dv.RowFilter = "NID_FP = " + id_fp.ToString() + " AND NADD = " + nadd.ToString();
-                foreach (DataRowView r in dv)
-                {
-                    int id_f = Convert.ToInt32(r["NID_F"]);
-                    int id_c = Convert.ToInt32(r["NID_C"]);
-                    flds.Add(new int[] { getSchemaSort(id_f), getFileSort(id_f), getColumnSort(id_f, id_c), id_f, id_c });
-                }
+                flds.Add(Convert.ToInt32(r["NID_F"]), Convert.ToInt32(r["NID_C"]), true, false);
             }
-            flds.Sort(delegate (int[] x, int[] y)
-            {
-                for (int i = 0; i < x.Length; i++)
-                {
-                    int c = x[i].CompareTo(y[i]);
-                    if (c != 0) return c;
-                }
-                return 0;
-            });
+            flds.Sort();
 
             StringBuilder sb = new StringBuilder();
-            foreach (int[] f in flds)
+            foreach (clsUseField f in flds.Items)
             {
                 if (sb.Length > 0)
                 {
                     sb.Append(", ");
                 }
-                sb.Append(getFileName(f[3])).Append(".").Append(getColumnName(f[3], f[4]));
+                sb.Append(getFileName(f.id_f)).Append(".").Append(getColumnName(f.id_f, f.id_c));
             }
             return sb.ToString();
         }
@@ -508,7 +484,7 @@ namespace lansanex
             {
                 if (String.IsNullOrEmpty(fileName))
                 {
-                    fileName = Path.Combine(Path.Combine(getDataPath(), "Data"), "ElmList.html");
+                    fileName = getFilePath("ElmList.html");
                 }
 
                 string appName = "";
@@ -682,8 +658,7 @@ namespace lansanex
 
         private DataRow findFile(int id_f)
         {
-            DataRow[] rows = ds.TFILE.Select("NID_F = " + id_f.ToString());
-            return (rows.Length > 0) ? rows[0] : null;
+            return ds.TFILE.Rows.Find(id_f);
         }
 
         private int getFileSort(int id_f)
@@ -695,18 +670,8 @@ namespace lansanex
         private int getSchemaSort(int id_f)
         {
             DataRow r = findFile(id_f);
-            if (r != null)
-            {
-                using (DataView dv = new DataView(ds.TSCHEMA))
-                {
-                    dv.RowFilter = "NID_S = " + clsCalc.ToInt(r["NID_S"]).ToString();
-                    if (dv.Count > 0)
-                    {
-                        return clsCalc.ToInt(dv[0]["NSORT"]);
-                    }
-                }
-            }
-            return Int32.MaxValue;
+            DataRow s = (r != null) ? ds.TSCHEMA.Rows.Find(r["NID_S"]) : null;
+            return (s != null) ? clsCalc.ToInt(s["NSORT"]) : Int32.MaxValue;
         }
 
         private string getFileName(int id_f)
@@ -717,14 +682,7 @@ namespace lansanex
 
         private DataRow findColumn(int id_f, int id_c)
         {
-            DataRow[] rows = ds.TCOLUMN.Select("NID_F = " + id_f.ToString() + " AND NID_C = " + id_c.ToString());
-            return (rows.Length > 0) ? rows[0] : null;
-        }
-
-        private int getColumnSort(int id_f, int id_c)
-        {
-            DataRow r = findColumn(id_f, id_c);
-            return (r != null) ? clsCalc.ToInt(r["NSORT"]) : Int32.MaxValue;
+            return ds.TCOLUMN.Rows.Find(new object[] { id_f, id_c });
         }
 
         private string getColumnName(int id_f, int id_c)

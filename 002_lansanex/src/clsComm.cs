@@ -667,7 +667,8 @@ namespace lansanex
             }
         }
 
-        private static void deleteRows(DataTable t, string filter)
+        /// <summary>条件に合う行を削除する</summary>
+        internal static void deleteRows(DataTable t, string filter)
         {
             foreach (DataRow r in t.Select(filter))
             {

@@ -159,20 +159,11 @@ namespace lansanex
             {
                 frmElement.delElement(cCom, Convert.ToInt32(fp["NID_FP"]));
             }
-            delRows(cCom.ds.TDATAFP, filter);
-            delRows(cCom.ds.TDATACOMP, filter);
-            delRows(cCom.ds.TADJUST, filter);
+            clsComm.deleteRows(cCom.ds.TDATAFP, filter);
+            clsComm.deleteRows(cCom.ds.TDATACOMP, filter);
+            clsComm.deleteRows(cCom.ds.TADJUST, filter);
             r.Delete();
             return true;
-        }
-
-        // 条件に合う行の削除
-        internal static void delRows(DataTable t, String filter)
-        {
-            foreach (DataRow r in t.Select(filter))
-            {
-                r.Delete();
-            }
         }
         #endregion
 

@@ -162,11 +162,11 @@ namespace lansanex
         internal static void delElement(clsComm comm, int id_fp)
         {
             String filter = "NID_FP = " + id_fp.ToString();
-            frmApp.delRows(comm.ds.TTRNFP, filter);
-            frmApp.delRows(comm.ds.TTRNFP2, filter);
-            frmApp.delRows(comm.ds.TTRNFLDS, filter);
-            frmApp.delRows(comm.ds.TFPCOMP, filter);
-            frmApp.delRows(comm.ds.TFP, filter);
+            clsComm.deleteRows(comm.ds.TTRNFP, filter);
+            clsComm.deleteRows(comm.ds.TTRNFP2, filter);
+            clsComm.deleteRows(comm.ds.TTRNFLDS, filter);
+            clsComm.deleteRows(comm.ds.TFPCOMP, filter);
+            clsComm.deleteRows(comm.ds.TFP, filter);
         }
 
         private bool delElm()

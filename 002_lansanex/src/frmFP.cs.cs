@@ -831,9 +831,7 @@ public partial class frmFP : estForm {
 							rows[0].Delete();
 							// A field DET's fields go with it, or they would count for FTR and the next DET given this NADD.
 							if (kind == TRN_KIND.FIELD) {
-								foreach (DataRow f in cCom.ds.TTRNFLDS.Select(dv.RowFilter + " AND NADD = " + nadd.ToString())) {
-									f.Delete();
-								}
+								clsComm.deleteRows(cCom.ds.TTRNFLDS, dv.RowFilter + " AND NADD = " + nadd.ToString());
 							}
 							rslt = DialogResult.OK;
 						}

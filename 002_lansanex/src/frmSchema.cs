@@ -211,10 +211,8 @@ namespace lansanex
 				foreach ( int id_f in ids )
 				{
 					cCom.delTrnByFile( id_f );
-					foreach ( DataRow c in cCom.ds.TCOLUMN.Select( "NID_F = " + id_f.ToString() ) )
-						c.Delete();
-					foreach ( DataRow f in cCom.ds.TFILE.Select( "NID_F = " + id_f.ToString() ) )
-						f.Delete();
+					clsComm.deleteRows( cCom.ds.TCOLUMN, "NID_F = " + id_f.ToString() );
+					clsComm.deleteRows( cCom.ds.TFILE, "NID_F = " + id_f.ToString() );
 				}
 				R.Delete();
 			}
