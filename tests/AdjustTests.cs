@@ -4,16 +4,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using lansanex;
 using Xunit;
+using static fpm.Tests.TestData;
 
 namespace fpm.Tests
 {
     public class AdjustTests
     {
-        static T Ctl<T>(object frm, string name)
-        {
-            return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-        }
-
         static clsComm NewComm()
         {
             clsComm comm = new clsComm(TestData.NewFolder(), SystemFonts.DefaultFont);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Text.RegularExpressions;
 using lansanex;
 using Xunit;
+using static fpm.Tests.TestData;
 
 namespace fpm.Tests
 {
@@ -17,16 +18,6 @@ namespace fpm.Tests
         static clsComm NewComm()
         {
             return new clsComm(TestData.NewFolder(), SystemFonts.DefaultFont);
-        }
-
-        static void Add(DataTable t, params object[] colVals)
-        {
-            DataRow r = t.NewRow();
-            for (int i = 0; i < colVals.Length; i += 2)
-            {
-                r[(string)colVals[i]] = colVals[i + 1];
-            }
-            t.Rows.Add(r);
         }
 
         static void App(clsComm c, int id_a, string name)

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using lansanex;
 using Xunit;
+using static fpm.Tests.TestData;
 
 namespace fpm.Tests
 {
@@ -13,16 +14,6 @@ namespace fpm.Tests
     public class DetTests
     {
         #region 試験データ
-        static void Add(DataTable t, params object[] colVals)
-        {
-            DataRow r = t.NewRow();
-            for (int i = 0; i < colVals.Length; i += 2)
-            {
-                r[(string)colVals[i]] = colVals[i + 1];
-            }
-            t.Rows.Add(r);
-        }
-
         /// <summary>
         /// アプリ 1 (要素 1 EI, 2 EQ)、アプリ 2 (要素 3)。グループ 1: ファイル 1 (3 フィールド、3 は無効)、
         /// ファイル 2 (2 フィールド)。グループ 2: ファイル 3 (1 フィールド)。
@@ -71,19 +62,9 @@ namespace fpm.Tests
         #endregion
 
         #region 画面の操作
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
-
         static void Click(object o, string button)
         {
-            Get<Button>(o, button).PerformClick();
+            Ctl<Button>(o, button).PerformClick();
         }
 
         /// <summary>
@@ -127,7 +108,7 @@ namespace fpm.Tests
         /// <summary>フィールド一覧 (dgvColumn) の行 row の使用／書込みを、クリックでその状態にする</summary>
         static void Check(frmFP frm, int row, bool bR, bool bW)
         {
-            DataGridView dgv = Get<DataGridView>(frm, "dgvColumn");
+            DataGridView dgv = Ctl<DataGridView>(frm, "dgvColumn");
             Tick(dgv, row, "celChR", bR);
             Tick(dgv, row, "celChW", bW);
         }
@@ -149,7 +130,7 @@ namespace fpm.Tests
 
         static void SelectDET(frmFP frm, int row)
         {
-            DataGridView dgv = Get<DataGridView>(frm, "dgvDET");
+            DataGridView dgv = Ctl<DataGridView>(frm, "dgvDET");
             dgv.CurrentCell = dgv.Rows[row].Cells["CNAME_C"];
             dgv.Rows[row].Selected = true;
         }
@@ -170,12 +151,12 @@ namespace fpm.Tests
             {
                 frm.Show();
                 // グループ 1 は一括で使用＋書込み
-                Get<CheckBox>(frm, "ckR").Checked = true;
-                Get<CheckBox>(frm, "ckW").Checked = true;
+                Ctl<CheckBox>(frm, "ckR").Checked = true;
+                Ctl<CheckBox>(frm, "ckW").Checked = true;
                 Click(frm, "btnLump");
                 // グループ 2 のファイル 3 は使用だけ
-                Get<ComboBox>(frm, "cmbSchema").SelectedValue = 2;
-                Get<DataGridView>(frm, "dgvFiles").Rows[0].Cells["celChR"].Value = true;
+                Ctl<ComboBox>(frm, "cmbSchema").SelectedValue = 2;
+                Ctl<DataGridView>(frm, "dgvFiles").Rows[0].Cells["celChR"].Value = true;
                 Click(frm, "btnOK");
             }
             Assert.Equal(new[] { "1W", "2W", "3" },
@@ -187,7 +168,7 @@ namespace fpm.Tests
             using (frmDFpEdit frm = new frmDFpEdit(c, 1))
             {
                 frm.Show();
-                DataGridViewRow r = Get<DataGridView>(frm, "dgvFiles").Rows[0];
+                DataGridViewRow r = Ctl<DataGridView>(frm, "dgvFiles").Rows[0];
                 Assert.True(Convert.ToBoolean(r.Cells["celChR"].Value));
                 Assert.True(((DataGridViewCheckBoxCellEx)r.Cells["celChW"]).Enabled);
             }
@@ -200,7 +181,7 @@ namespace fpm.Tests
             using (frmDFpEdit frm = new frmDFpEdit(c, 1))
             {
                 frm.Show();
-                DataGridView dgv = Get<DataGridView>(frm, "dgvFiles");
+                DataGridView dgv = Ctl<DataGridView>(frm, "dgvFiles");
                 dgv.Rows[0].Cells["celChW"].Value = true;
                 dgv.Rows[1].Cells["celChR"].Value = true;
                 Click(frm, "btnOK");
@@ -225,24 +206,24 @@ namespace fpm.Tests
             clsComm c = NewComm();
             using (frmFP frm = ShowFP(c, 1))
             {
-                DataGridView dgvDET = Get<DataGridView>(frm, "dgvDET");
+                DataGridView dgvDET = Ctl<DataGridView>(frm, "dgvDET");
                 Check(frm, 0, true, true);
                 Check(frm, 1, true, false);
                 Click(frm, "btnFix");
                 Assert.Equal("1-1W,1-2", Flds(c, 1, 1));
                 Assert.Equal(1, dgvDET.Rows.Count);
-                Assert.False(Convert.ToBoolean(Get<DataGridView>(frm, "dgvColumn").Rows[0].Cells["celChR"].Value));
+                Assert.False(Convert.ToBoolean(Ctl<DataGridView>(frm, "dgvColumn").Rows[0].Cells["celChR"].Value));
 
                 // 反映: DET のフィールドがチェックに戻る
                 SelectDET(frm, 0);
                 Click(frm, "btnRef");
-                DataGridView dgvColumn = Get<DataGridView>(frm, "dgvColumn");
+                DataGridView dgvColumn = Ctl<DataGridView>(frm, "dgvColumn");
                 Assert.True(Convert.ToBoolean(dgvColumn.Rows[0].Cells["celChW"].Value));
                 Assert.True(Convert.ToBoolean(dgvColumn.Rows[1].Cells["celChR"].Value));
 
                 // 更新: フィールド 2 を外し、[計算] を足す
                 Check(frm, 1, false, false);
-                Tick(Get<DataGridView>(frm, "dgvColumn2"), 0, "celChR2", true);
+                Tick(Ctl<DataGridView>(frm, "dgvColumn2"), 0, "celChR2", true);
                 SelectDET(frm, 0);
                 Click(frm, "btnUpdate");
                 Assert.Equal("1-0,1-1W", Flds(c, 1, 1));
@@ -253,7 +234,7 @@ namespace fpm.Tests
                 Assert.Equal(0, dgvDET.Rows.Count);
                 Assert.Equal("", Flds(c, 1, 1));
                 Call(frm, "btnCalc_Click", null, EventArgs.Empty);
-                Assert.Equal("0", Get<ToolStripStatusLabel>(frm, "slbFTR").Text);
+                Assert.Equal("0", Ctl<ToolStripStatusLabel>(frm, "slbFTR").Text);
                 Click(frm, "btnOK");
             }
         }
@@ -271,16 +252,16 @@ namespace fpm.Tests
                 Assert.Equal("", Flds(c, 1, 3));
 
                 // チェックしたフィールド: ファイル 2 のフィールド 2、ファイル 1 のフィールド 1 の順に選んでもファイル順
-                Get<DataGridView>(frm, "dgvFiles").CurrentCell = Get<DataGridView>(frm, "dgvFiles").Rows[1].Cells["celNameF"];
+                Ctl<DataGridView>(frm, "dgvFiles").CurrentCell = Ctl<DataGridView>(frm, "dgvFiles").Rows[1].Cells["celNameF"];
                 Check(frm, 1, true, false);
-                Get<DataGridView>(frm, "dgvFiles").CurrentCell = Get<DataGridView>(frm, "dgvFiles").Rows[0].Cells["celNameF"];
+                Ctl<DataGridView>(frm, "dgvFiles").CurrentCell = Ctl<DataGridView>(frm, "dgvFiles").Rows[0].Cells["celNameF"];
                 Check(frm, 0, true, true);
                 Answer(true, () => Call(frm, "mnuSelClmDET_Click", null, EventArgs.Empty));
                 Assert.Equal("1-1W", Flds(c, 1, 3));
                 Assert.Equal("2-2", Flds(c, 1, 4));
                 Call(frm, "btnCalc_Click", null, EventArgs.Empty);
-                Assert.Equal("2", Get<ToolStripStatusLabel>(frm, "slbFTR").Text);
-                Assert.Equal("4", Get<ToolStripStatusLabel>(frm, "slbDETAll").Text);
+                Assert.Equal("2", Ctl<ToolStripStatusLabel>(frm, "slbFTR").Text);
+                Assert.Equal("4", Ctl<ToolStripStatusLabel>(frm, "slbDETAll").Text);
                 Click(frm, "btnOK");
             }
         }
@@ -293,7 +274,7 @@ namespace fpm.Tests
             {
                 OnDialog("frmTrigDET", f =>
                 {
-                    Get<TextBox>(f, "txtName").Text = "エラーメッセージ";
+                    Ctl<TextBox>(f, "txtName").Text = "エラーメッセージ";
                     Click(f, "btnOK");
                 }, () => Call(frm, "llblDETAdd_LinkClicked", null, null));
                 Assert.Equal("エラーメッセージ", c.ds.TTRNFP2.Rows.Find(new object[] { 1, 1 })["CNAME"]);
@@ -301,13 +282,13 @@ namespace fpm.Tests
                 SelectDET(frm, 0);
                 OnDialog("frmTrigDET", f =>
                 {
-                    Assert.Equal("エラーメッセージ", Get<TextBox>(f, "txtName").Text);
-                    Get<TextBox>(f, "txtName").Text = "確認メッセージ";
+                    Assert.Equal("エラーメッセージ", Ctl<TextBox>(f, "txtName").Text);
+                    Ctl<TextBox>(f, "txtName").Text = "確認メッセージ";
                     Click(f, "btnOK");
                 }, () => Call(frm, "llblMemo_LinkClicked", null, null));
                 Assert.Equal("確認メッセージ", c.ds.TTRNFP2.Rows.Find(new object[] { 1, 1 })["CNAME"]);
-                Assert.Equal("確認メッセージ", Get<DataGridView>(frm, "dgvDET").Rows[0].Cells["CNAME_C"].Value);
-                Assert.Equal("1", Get<ToolStripStatusLabel>(frm, "slbDET2").Text);
+                Assert.Equal("確認メッセージ", Ctl<DataGridView>(frm, "dgvDET").Rows[0].Cells["CNAME_C"].Value);
+                Assert.Equal("1", Ctl<ToolStripStatusLabel>(frm, "slbDET2").Text);
                 Click(frm, "btnOK");
             }
         }
@@ -323,8 +304,8 @@ namespace fpm.Tests
                 SelectDET(frm, 0);
                 OnDialog("frmMemo", f =>
                 {
-                    Assert.Equal("", Get<TextBox>(f, "txtMemo").Text);
-                    Get<TextBox>(f, "txtMemo").Text = "顧客コード";
+                    Assert.Equal("", Ctl<TextBox>(f, "txtMemo").Text);
+                    Ctl<TextBox>(f, "txtMemo").Text = "顧客コード";
                     Click(f, "btnOK");
                 }, () => Call(frm, "llblMemo_LinkClicked", null, null));
                 Assert.Equal("顧客コード", c.ds.TTRNFP.Rows.Find(new object[] { 1, 1 })["CMEMO_T"]);
@@ -346,16 +327,16 @@ namespace fpm.Tests
                 OnDialog("frmRefElm", f =>
                 {
                     // 編集中の要素 1 は出ない
-                    Assert.Equal(1, Get<DataGridView>(f, "dgvElm").Rows.Count);
-                    Assert.Equal(1, Get<DataGridView>(f, "dgvDET").Rows.Count);
-                    Get<ComboBox>(f, "cmbApp").SelectedValue = 2;
-                    Assert.Equal(3, Get<DataGridView>(f, "dgvDET").Rows.Count);
+                    Assert.Equal(1, Ctl<DataGridView>(f, "dgvElm").Rows.Count);
+                    Assert.Equal(1, Ctl<DataGridView>(f, "dgvDET").Rows.Count);
+                    Ctl<ComboBox>(f, "cmbApp").SelectedValue = 2;
+                    Assert.Equal(3, Ctl<DataGridView>(f, "dgvDET").Rows.Count);
                     Click(f, "btnOK");
                 }, () => Call(frm, "llblRefElm_LinkClicked", null, null));
                 Assert.Equal("3-1W", Flds(c, 1, 1));
                 Assert.Equal("1-1W", Flds(c, 1, 2));
                 Assert.Equal(1, c.ds.TTRNFP2.Select("NID_FP = 1").Length);
-                Assert.Equal(3, Get<DataGridView>(frm, "dgvDET").Rows.Count);
+                Assert.Equal(3, Ctl<DataGridView>(frm, "dgvDET").Rows.Count);
                 Click(frm, "btnOK");
             }
         }
@@ -367,9 +348,9 @@ namespace fpm.Tests
             using (frmFP frm = ShowFP(c, 2))
             {
                 Call(frm, "llblElmMemo_LinkClicked", null, null);
-                frmMemoView v = Get<frmMemoView>(frm, "FrmMemoViewElm");
+                frmMemoView v = Ctl<frmMemoView>(frm, "FrmMemoViewElm");
                 Assert.True(v.IsShow);
-                Assert.Equal("メモ2", Get<TextBox>(v, "txtMemo").Text);
+                Assert.Equal("メモ2", Ctl<TextBox>(v, "txtMemo").Text);
                 frm.Close();
                 Assert.True(v.IsDisposed);
             }
@@ -416,7 +397,7 @@ namespace fpm.Tests
             c.AcceptFpWiz();
             using (frmFP frm = ShowFP(c, 1))
             {
-                DataGridView dgv = Get<DataGridView>(frm, "dgvDET");
+                DataGridView dgv = Ctl<DataGridView>(frm, "dgvDET");
                 dgv.Sort(dgv.Columns["CNAME_C"], System.ComponentModel.ListSortDirection.Ascending);
                 Call(frm, "mnuDETSort_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "0-1", "0-2", "1-1", "1-2" },
@@ -431,7 +412,7 @@ namespace fpm.Tests
             clsComm c = NewComm();
             using (frmFP frm = ShowFP(c, 1))
             {
-                DataGridView dgv = Get<DataGridView>(frm, "dgvColumn");
+                DataGridView dgv = Ctl<DataGridView>(frm, "dgvColumn");
                 DataGridViewCheckBoxCellEx w = (DataGridViewCheckBoxCellEx)dgv.Rows[0].Cells["celChW"];
                 Assert.False(w.Enabled);
                 ClickCell(dgv, 0, 1);
@@ -473,11 +454,11 @@ namespace fpm.Tests
             using (frmFieldList frm = new frmFieldList(c, 1))
             {
                 frm.Show();
-                DataGridView files = Get<DataGridView>(frm, "dgvFile");
+                DataGridView files = Ctl<DataGridView>(frm, "dgvFile");
                 Assert.Equal(new[] { "F1 ILF", "F2 EIF" },
                     files.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CNAME_F"].Value + " " + r.Cells["KIND_F"].Value));
 
-                DataGridView flds = Get<DataGridView>(frm, "dgvField");
+                DataGridView flds = Ctl<DataGridView>(frm, "dgvField");
                 Assert.Equal(3, flds.Rows.Count);
                 DataGridViewRow f1 = flds.Rows[0], f2 = flds.Rows[1], f3 = flds.Rows[2];
                 Assert.Equal(true, f1.Cells["Elm1"].Value);

@@ -7,6 +7,7 @@ using estgdmnt;
 using lansanex;
 using Microsoft.Win32;
 using Xunit;
+using static fpm.Tests.TestData;
 
 namespace fpm.Tests
 {
@@ -17,11 +18,6 @@ namespace fpm.Tests
         const string MAKER = @"Software\FreePlanetsDock";
         const string ROOT = MAKER + @"\fpm";
         const string CONF = ROOT + @"\1.0\CONF";
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
 
         [Fact]
         public void GuideEditedUpdatedAndSavedIsReadBack()
@@ -42,16 +38,16 @@ namespace fpm.Tests
                 using (frmGdMnt frm = new frmGdMnt())
                 {
                     frm.Show();
-                    BindingSource bs = Field<BindingSource>(frm, "bsGSC");
+                    BindingSource bs = Ctl<BindingSource>(frm, "bsGSC");
                     Assert.Equal(14, bs.Count);
                     bs.Position = 2;                                   // NID_J 3
-                    Field<RadioButton>(frm, "rdo4").Checked = true;    // 程度 4
-                    Field<TextBox>(frm, "txtEdit").Text = "新しいガイド";
-                    Field<Button>(frm, "btnUpdate").PerformClick();
-                    Assert.Equal("新しいガイド", Field<Label>(frm, "lbl4").Text);
+                    Ctl<RadioButton>(frm, "rdo4").Checked = true;    // 程度 4
+                    Ctl<TextBox>(frm, "txtEdit").Text = "新しいガイド";
+                    Ctl<Button>(frm, "btnUpdate").PerformClick();
+                    Assert.Equal("新しいガイド", Ctl<Label>(frm, "lbl4").Text);
 
-                    Field<ToolStripMenuItem>(frm, "mnuSave").PerformClick();
-                    Assert.Equal("保存しました", Field<ToolStripStatusLabel>(frm, "slblMsg").Text);
+                    Ctl<ToolStripMenuItem>(frm, "mnuSave").PerformClick();
+                    Assert.Equal("保存しました", Ctl<ToolStripStatusLabel>(frm, "slblMsg").Text);
                     frm.Close();
                 }
 

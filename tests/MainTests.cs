@@ -10,6 +10,7 @@ using lansanex;
 using Microsoft.Win32;
 using selbefen;
 using Xunit;
+using static fpm.Tests.TestData;
 
 // Dialogs and message boxes in the tests are answered from timers that look at every open form,
 // so the test classes run one at a time.
@@ -55,16 +56,6 @@ namespace fpm.Tests
         }
 
         #region helpers
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
-
         static void Menu(frmMain m, string handler)
         {
             Call(m, handler, null, EventArgs.Empty);
@@ -111,12 +102,12 @@ namespace fpm.Tests
             {
                 for (int i = 0; i < kv.Length; i += 2)
                 {
-                    object c = F<object>(f, (string)kv[i]);
+                    object c = Ctl<object>(f, (string)kv[i]);
                     if (c is ComboBox && kv[i + 1] is int) ((ComboBox)c).SelectedIndex = (int)kv[i + 1];
                     else if (c is ComboBox) ((ComboBox)c).SelectedValue = kv[i + 1];
                     else ((Control)c).Text = (string)kv[i + 1];
                 }
-                F<Button>(f, "btnOK").PerformClick();
+                Ctl<Button>(f, "btnOK").PerformClick();
             };
         }
 
@@ -135,21 +126,21 @@ namespace fpm.Tests
             Assert.True(m.IsDisposed);
         }
 
-        static clsComm Comm(frmMain m) { return F<clsComm>(m, "cCom"); }
+        static clsComm Comm(frmMain m) { return Ctl<clsComm>(m, "cCom"); }
 
         static void Select(frmMain m, string app)
         {
-            F<ListView>(m, "lvApp").Items.Cast<ListViewItem>().First(i => i.Text == app).Selected = true;
+            Ctl<ListView>(m, "lvApp").Items.Cast<ListViewItem>().First(i => i.Text == app).Selected = true;
         }
 
         static string[] Apps(frmMain m)
         {
-            return F<ListView>(m, "lvApp").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+            return Ctl<ListView>(m, "lvApp").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
         static string[] Elms(frmMain m)
         {
-            return F<DataGridView>(m, "dgvTrnFP").Rows.Cast<DataGridViewRow>()
+            return Ctl<DataGridView>(m, "dgvTrnFP").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["celTxtCTITLE"].Value + ":" + r.Cells["FP_T"].Value).ToArray();
         }
 
@@ -157,15 +148,7 @@ namespace fpm.Tests
         static string Totals(frmMain m)
         {
             return string.Join(" ", new[] { "slblUFP_D", "slblUFP_T", "slblUFP", "slblVAF", "slblFP" }
-                .Select(n => F<ToolStripStatusLabel>(m, n).Text));
-        }
-
-        static DataRow Add(DataTable t, params object[] kv)
-        {
-            DataRow r = t.NewRow();
-            for (int i = 0; i < kv.Length; i += 2) r[(string)kv[i]] = kv[i + 1];
-            t.Rows.Add(r);
-            return r;
+                .Select(n => Ctl<ToolStripStatusLabel>(m, n).Text));
         }
 
         /// <summary>
@@ -210,8 +193,8 @@ namespace fpm.Tests
             string dir = Sample();
             frmMain m1 = Open(dir);
             frmMain m2 = Open(dir, DialogResult.OK);        // 排他に失敗した旨
-            Assert.False(F<ToolStripMenuItem>(m2, "mnuSave").Enabled);
-            Assert.False(F<ToolStripButton>(m2, "tsbRec").Enabled);
+            Assert.False(Ctl<ToolStripMenuItem>(m2, "mnuSave").Enabled);
+            Assert.False(Ctl<ToolStripButton>(m2, "tsbRec").Enabled);
             bool r = true;
             Modal(() => r = (bool)Call(m2, "SaveAllXML"), DialogResult.OK);
             Assert.False(r);
@@ -261,7 +244,7 @@ namespace fpm.Tests
 
             m = Open(dir);
             Assert.Equal(order, string.Join(" ", Apps(m)));
-            Assert.True(F<ToolStripMenuItem>(m, menu.Replace("_Click", "")).Checked);
+            Assert.True(Ctl<ToolStripMenuItem>(m, menu.Replace("_Click", "")).Checked);
             Quit(m);
         }
 
@@ -275,7 +258,7 @@ namespace fpm.Tests
 
             Modal(() => Menu(m, "mnuElmAdd_Click"), Fill("txtTitle", "受注一覧", "cmbKind", 2));
             Assert.Equal(new[] { "受注登録:3", "受注照会:3", "受注一覧:0" }, Elms(m));
-            DataGridView dgv = F<DataGridView>(m, "dgvTrnFP");
+            DataGridView dgv = Ctl<DataGridView>(m, "dgvTrnFP");
             Assert.Equal(2, dgv.CurrentRow.Index);
 
             // 照会を出力に変えるとポイントも変わる
@@ -309,11 +292,11 @@ namespace fpm.Tests
         {
             frmMain m = Open(Sample());
             Select(m, "販売");
-            DataGridView dgv = F<DataGridView>(m, "dgvTrnFP");
+            DataGridView dgv = Ctl<DataGridView>(m, "dgvTrnFP");
             Rectangle cell = dgv.GetCellDisplayRectangle(dgv.Columns["celTxtCTITLE"].Index, 1, false);
             Call(m, "dgvTrnFP_MouseDown", dgv, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
 
-            ListView lv = F<ListView>(m, "lvApp");
+            ListView lv = Ctl<ListView>(m, "lvApp");
             ListViewItem stock = lv.Items.Cast<ListViewItem>().First(i => i.Text == "在庫");
             Point p = lv.PointToScreen(new Point(stock.Bounds.X + 5, stock.Bounds.Y + 5));
             Modal(() => Call(m, "lvApp_DragDrop", lv, new DragEventArgs(null, 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move)),
@@ -337,7 +320,7 @@ namespace fpm.Tests
             Menu(m, "tsmPracManual_Click");
             Menu(m, practice);
             Assert.Equal(totals, Totals(m));
-            Assert.True(F<DataGridView>(m, "dgvTrnFP").Columns["COMPLEX_T"].ReadOnly);
+            Assert.True(Ctl<DataGridView>(m, "dgvTrnFP").Columns["COMPLEX_T"].ReadOnly);
             Quit(m);
         }
 
@@ -349,7 +332,7 @@ namespace fpm.Tests
             Select(m, "販売");
             Menu(m, "tsmPracManual_Click");
             Assert.Equal("12 6 18 1.07 19.26", Totals(m));
-            DataGridView trn = F<DataGridView>(m, "dgvTrnFP"), data = F<DataGridView>(m, "dgvDataFP");
+            DataGridView trn = Ctl<DataGridView>(m, "dgvTrnFP"), data = Ctl<DataGridView>(m, "dgvDataFP");
             Assert.False(trn.Columns["COMPLEX_T"].ReadOnly);
             Assert.False(data.Columns["COMPLEX_D"].ReadOnly);
 
@@ -374,10 +357,10 @@ namespace fpm.Tests
             frmMain m = Open(Sample());
             Select(m, "在庫");
             Assert.Equal("0 0 0 1.00 0.00", Totals(m));
-            Assert.Equal("未設定", F<ToolStripStatusLabel>(m, "slblVAF").ToolTipText);
+            Assert.Equal("未設定", Ctl<ToolStripStatusLabel>(m, "slblVAF").ToolTipText);
             Modal(() => Menu(m, "tsbVaf_Click"), Fill());
             Assert.Equal("0 0 0 1.07 0.00", Totals(m));
-            Assert.Equal("", F<ToolStripStatusLabel>(m, "slblVAF").ToolTipText);
+            Assert.Equal("", Ctl<ToolStripStatusLabel>(m, "slblVAF").ToolTipText);
             Quit(m);
         }
 
@@ -402,7 +385,7 @@ namespace fpm.Tests
             Select(m, "会計");
             Modal(() => Menu(m, "mnuAppUp_Click"), Fill("txtName", "経理"));
             Menu(m, "tsbRec_Click");
-            Assert.Equal("保存しました。", F<ToolStripStatusLabel>(m, "slblProgress").Text);
+            Assert.Equal("保存しました。", Ctl<ToolStripStatusLabel>(m, "slblProgress").Text);
             Modal(() => m.Close());                             // 保存済み: 問わない
             m = Open(dir);
             Assert.Contains("経理", Apps(m));
@@ -415,17 +398,17 @@ namespace fpm.Tests
             frmMain m = Open(Sample());
             Select(m, "販売");
             Menu(m, "mnuFldLst_Click");
-            frmFieldList fl = F<frmFieldList>(m, "g_FrmFieldList");
+            frmFieldList fl = Ctl<frmFieldList>(m, "g_FrmFieldList");
             Assert.True(fl.IsShow);
-            Assert.Equal(2, F<DataGridView>(fl, "dgvFile").Rows.Count);
+            Assert.Equal(2, Ctl<DataGridView>(fl, "dgvFile").Rows.Count);
             Select(m, "在庫");
-            Assert.Equal(0, F<DataGridView>(fl, "dgvFile").Rows.Count);
+            Assert.Equal(0, Ctl<DataGridView>(fl, "dgvFile").Rows.Count);
 
             Select(m, "販売");
             Menu(m, "tsbMemo_Click");
-            DataGridView dgv = F<DataGridView>(m, "dgvTrnFP");
+            DataGridView dgv = Ctl<DataGridView>(m, "dgvTrnFP");
             Call(m, "dgvTrnFP_CellClick", dgv, new DataGridViewCellEventArgs(dgv.Columns["celTxtCTITLE"].Index, 1));
-            Assert.Equal("月別", F<TextBox>(F<frmMemoView>(Comm(m), "p_frmMemo"), "txtMemo").Text);
+            Assert.Equal("月別", Ctl<TextBox>(Ctl<frmMemoView>(Comm(m), "p_frmMemo"), "txtMemo").Text);
             Quit(m);
         }
 
@@ -435,11 +418,11 @@ namespace fpm.Tests
             string dir = Sample();
             frmMain m = Open(dir);
             Menu(m, "mnuToolBar_Click");
-            Assert.False(F<ToolStrip>(m, "tsMain").Visible);
+            Assert.False(Ctl<ToolStrip>(m, "tsMain").Visible);
             Quit(m);
             m = Open(dir);
-            Assert.False(F<ToolStrip>(m, "tsMain").Visible);
-            Assert.False(F<ToolStripMenuItem>(m, "mnuToolBar").Checked);
+            Assert.False(Ctl<ToolStrip>(m, "tsMain").Visible);
+            Assert.False(Ctl<ToolStripMenuItem>(m, "mnuToolBar").Checked);
             Quit(m);
         }
     }

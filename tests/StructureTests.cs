@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using lansanex;
 using Xunit;
+using static fpm.Tests.TestData;
 
 namespace fpm.Tests
 {
@@ -19,19 +20,9 @@ namespace fpm.Tests
             return c;
         }
 
-        static T Ctl<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Click(object form, string button)
         {
             Ctl<Button>(form, button).PerformClick();
-        }
-
-        static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
 
         /// <summary>途中で開く確認 (モーダル) に順に答える。確認の数も確かめる</summary>

@@ -1,9 +1,11 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Reflection;
 
 namespace fpm.Tests
 {
-    /// <summary>試験用のデータフォルダ (同梱の Data/ を写したもの)</summary>
+    /// <summary>試験用のデータフォルダ (同梱の Data/ を写したもの) と、画面・データの操作</summary>
     static class TestData
     {
         public static string NewFolder()
@@ -20,6 +22,30 @@ namespace fpm.Tests
                 }
             }
             return dir;
+        }
+
+        /// <summary>画面の private なフィールド (コントロール)</summary>
+        public static T Ctl<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>画面の private なメソッド (イベントハンドラ) を呼ぶ</summary>
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        /// <summary>列名と値の組で行を加える</summary>
+        public static DataRow Add(DataTable t, params object[] kv)
+        {
+            DataRow r = t.NewRow();
+            for (int i = 0; i < kv.Length; i += 2)
+            {
+                r[(string)kv[i]] = kv[i + 1];
+            }
+            t.Rows.Add(r);
+            return r;
         }
     }
 }

@@ -8,6 +8,7 @@ using lansanex;
 using Microsoft.Win32;
 using selbefen;
 using Xunit;
+using static fpm.Tests.TestData;
 
 namespace fpm.Tests
 {
@@ -16,11 +17,6 @@ namespace fpm.Tests
     {
         const string REG_ROOT = @"Software\FreePlanetsDock";
         const string REG_CONF = @"Software\FreePlanetsDock\fpm\1.0\CONF";
-
-        static T Ctl<T>(object frm, string name)
-        {
-            return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-        }
 
         [Fact]
         public void OptionsWriteFormatAndDataFolderAndGridsTakeTheFormat()
