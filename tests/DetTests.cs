@@ -175,6 +175,24 @@ namespace fpm.Tests
         }
 
         [Fact]
+        public void StoredChoicesOfDefaultGroupShownAndKept()
+        {
+            clsComm c = NewComm();
+            c.setDefSchema(1, 2);
+            Add(c.ds.TDATAFP, "NID_A", 1, "NID_F", 3, "BWRITE", true);
+            c.AcceptFpWiz();
+            using (frmDFpEdit frm = new frmDFpEdit(c, 1))
+            {
+                frm.Show();
+                Assert.Equal(2, Ctl<ComboBox>(frm, "cmbSchema").SelectedValue);
+                DataGridViewRow r = Ctl<DataGridView>(frm, "dgvFiles").Rows[0];
+                Assert.True(Convert.ToBoolean(r.Cells["celChW"].Value));
+                Click(frm, "btnOK");
+            }
+            Assert.Equal(new object[] { true }, c.ds.TDATAFP.Select("NID_A = 1 AND NID_F = 3").Select(r => r["BWRITE"]));
+        }
+
+        [Fact]
         public void WriteIsKeptOnlyWithUse()
         {
             clsComm c = NewComm();

@@ -70,17 +70,6 @@ namespace lansanex
 
             //対象のファイルグループ一覧
             tSCHEMABindingSource.DataSource = cCom.ds.TSCHEMA;
-            //スタート時点のスキーマをして
-            if (p_id_s > 0)
-            {
-                cmbSchema.SelectedValue = p_id_s;
-            }
-
-            //ファイルグループが変わっていたら中身を入れ替える。依存しているLIFは合わせて変更する
-            changeSchema();
-
-            //ファイルをスキーマ依存で切り替え
-            tFILEBindingSource.DataSource = g_dvFile;
 
 
             //対角線フォーカス移動など共通ビュー設定
@@ -94,8 +83,19 @@ namespace lansanex
         /// </summary>
         private void frmDFpEdit_Load(object sender, EventArgs e)
         {
+            //ファイルをスキーマ依存で切り替え (これより前のグループの選択では退避も切替もしない)
+            tFILEBindingSource.DataSource = g_dvFile;
             if (tSCHEMABindingSource.Count > 0)
             {
+                //スタート時点のスキーマをして (Mono のコンボボックスはロードの前に一覧を作らない)
+                if (p_id_s > 0)
+                {
+                    cmbSchema.SelectedValue = p_id_s;
+                }
+
+                //ファイルグループが変わっていたら中身を入れ替える。依存しているLIFは合わせて変更する
+                changeSchema();
+
                 //コンボボックスからならロードに来たところで一個目が選ばれる
                 remkFilesList();
             }
@@ -132,6 +132,12 @@ namespace lansanex
             // -1 stands for "no group selected". It differs from every real NID_S, so an empty
             // selection still triggers a save of the previous group.
             int id = -1;
+            // Before Load binds the grid, it shows none of the loaded choices: saving from it
+            // would wipe them.
+            if (tFILEBindingSource.DataSource != g_dvFile)
+            {
+                return;
+            }
             if (cmbSchema.SelectedIndex >= 0)
             {
                 id = Convert.ToInt32(cmbSchema.SelectedValue);
