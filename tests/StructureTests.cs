@@ -215,8 +215,10 @@ namespace fpm.Tests
                 Click(f, "btnDelC");
                 Assert.Equal(0, Live(c.ds.TCOLUMN, "CNAME_C = '顧客氏名'"));
 
+                // ファイルの削除: フィールドと［計算］も残らない
                 Click(f, "btnDelF");
                 Assert.Equal(0, c.ds.TFILE.Count);
+                Assert.Equal(0, Live(c.ds.TCOLUMN, "NID_F = " + id_f));
             }
         }
 

@@ -255,7 +255,11 @@ namespace lansanex
 				// The row is deleted only after its dependent data has been removed or found
 				// absent.
 				if ( chkFileDel( ID_F ) )
+				{
+					// ファイルのフィールド (［計算］を含む) も合わせて削除する
+					clsComm.deleteRows( cCom.ds.TCOLUMN, "NID_F = " + ID_F.ToString() );
 					R.Delete();
+				}
 			}
 			else
 				cCom.MsgBoxPara( "ファイルが選択されていません。" );
