@@ -188,6 +188,23 @@ namespace fpm.Tests
         #endregion
 
         [Fact]
+        public void StartsWithoutViewConfSoTheDataFolderCanBeChanged()
+        {
+            string dir = TestData.NewFolder();
+            File.Delete(Path.Combine(dir, "Data", "ViewConf.xml"));
+            frmMain m = Open(dir, DialogResult.OK);         // 読込に失敗した旨
+            Modal(() => Menu(m, "mnuOpt_Click"), (Action<Form>)(f =>
+            {
+                Ctl<RadioButton>(f, "rbDataCur").Checked = true;
+                Ctl<Button>(f, "btnOK").PerformClick();
+            }));
+            clsConf saved = new clsConf();
+            Assert.True(saved.ldRegs());
+            Assert.True(saved.dataCur);
+            Quit(m);
+        }
+
+        [Fact]
         public void SecondInstanceOnTheSameDataCannotSave()
         {
             string dir = Sample();

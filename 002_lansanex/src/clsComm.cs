@@ -266,6 +266,15 @@ namespace lansanex
         public bool ldViewConf()
         {
             bool r = ldXml(dsConf, FN_VIEWCONF, false, XmlReadMode.Auto);
+            //読めなくても表示形式の表は作っておく (行なし)
+            if (!dsConf.Tables.Contains("GridConf"))
+            {
+                DataTable t = dsConf.Tables.Add("GridConf");
+                t.Columns.Add("NCONFKEY", typeof(int));
+                t.Columns.Add("CNAME", typeof(string));
+                t.Columns.Add("CALTCOLOR", typeof(string));
+                t.Columns.Add("NROWHEIGHT", typeof(int));
+            }
             dsConf.AcceptChanges();
             return r;
         }
