@@ -342,6 +342,18 @@ namespace fpm.Tests
         }
 
         [Fact]
+        public void NewElementIsCountedAtOnceUnderRoughPractice()
+        {
+            frmMain m = Open(Sample());
+            Select(m, "販売");
+            Menu(m, "tsmPracRough_Click");
+            Modal(() => Menu(m, "mnuElmAdd_Click"), Fill("txtTitle", "概算登録", "cmbKind", 0));
+            Assert.Equal(new[] { "受注登録:4", "受注照会:4", "概算登録:4" }, Elms(m));
+            Assert.Equal("12 12 24 1.07 25.68", Totals(m));
+            Quit(m);
+        }
+
+        [Fact]
         public void ManualPracticeTakesTheComplexityChosenInTheGrids()
         {
             string dir = Sample();

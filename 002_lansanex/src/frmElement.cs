@@ -132,11 +132,12 @@ namespace lansanex
                     cCom.ds.TFP.Rows.Add(r);
                     p_id_fp = Convert.ToInt32(r["NID_FP"]);
                 }
-                else
+                // The kind sets the points, so they are right at once for a new element and
+                // follow a change of kind.
+                r["NUFP"] = cCom.calcTrnFPoint(p_id_fp, (clsComm.FPKIND)kind);
+                r["NCOMP"] = cCom.Complex;
+                if (p_act != clsComm.ACTKIND.ADD)
                 {
-                    // The kind sets the points, so they follow a change of kind at once.
-                    r["NUFP"] = cCom.calcTrnFPoint(p_id_fp, (clsComm.FPKIND)kind);
-                    r["NCOMP"] = cCom.Complex;
                     r.EndEdit();
                 }
                 B = true;
