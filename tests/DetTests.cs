@@ -258,6 +258,38 @@ namespace fpm.Tests
         }
 
         [Fact]
+        public void ReflectedTicksSurviveTheSwitchOfFile()
+        {
+            clsComm c = NewComm();
+            Add(c.ds.TCOLUMN, "NID_F", 2, "NID_C", 3, "NSORT", 3, "CNAME_C", "F2_C3", "BENABLE_C", true, "BREP", false);
+            Add(c.ds.TFILE, "NID_F", 4, "NSORT", 4, "NID_S", 1, "CNAME_F", "F4", "BENABLE_F", true, "NRET", 1);
+            for (int id_c = 1; id_c <= 5; id_c++)
+            {
+                Add(c.ds.TCOLUMN, "NID_F", 4, "NID_C", id_c, "NSORT", id_c, "CNAME_C", "F4_C" + id_c, "BENABLE_C", true, "BREP", false);
+            }
+            c.addCalcRow(4);
+            Fld(c, 1, 1, 4, 3, false);
+            Fld(c, 1, 1, 4, 5, false);
+            c.AcceptFpWiz();
+            using (frmFP frm = ShowFP(c, 1))
+            {
+                DataGridView files = Ctl<DataGridView>(frm, "dgvFiles");
+                DataGridView dgv = Ctl<DataGridView>(frm, "dgvColumn");
+                files.CurrentCell = files.Rows[1].Cells["celNameF"];
+                ClickCell(dgv, 2, dgv.Columns["celChR"].Index);
+                ClickCell(dgv, 2, dgv.Columns["celChR"].Index);
+                SelectDET(frm, 0);
+                Click(frm, "btnRef");
+                files.CurrentCell = files.Rows[2].Cells["celNameF"];
+                Tick(dgv, 3, "celChR", true);
+                SelectDET(frm, 0);
+                Click(frm, "btnUpdate");
+                Assert.Equal("4-3,4-4,4-5", Flds(c, 1, 1));
+                Click(frm, "btnOK");
+            }
+        }
+
+        [Fact]
         public void OneDetPerFieldForAllOrCheckedFields()
         {
             clsComm c = NewComm();

@@ -297,6 +297,10 @@ public partial class frmFP : estForm {
 			((DataGridViewCheckBoxCellEx)r2.Cells["celChW2"]).Enabled = false;
 			setUsedColumnEM(r2,g_dvTrnFlds,p_id_f,0);
 
+			//Current Cell の解除 (フィルタで編集に入ったチェックが、読み込む値を後で戻さないように)
+			dgvColumn.CurrentCell = null;
+			dgvColumn2.CurrentCell = null;
+
 			FldsLoad(p_id_f);
 		}
 	}
