@@ -63,8 +63,7 @@ namespace lansanex
 
 
             // Sorted by NSORT so the grid lists files in their defined display order. The same
-            // view is bound after changeSchema, so the filter set there applies once binding
-            // happens.
+            // view is bound in Load, before the group is chosen and its filter set.
             g_dvFile = new DataView(cCom.ds.TFILE);
             g_dvFile.Sort = "NSORT";
 
