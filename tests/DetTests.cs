@@ -257,8 +257,13 @@ namespace fpm.Tests
             }
         }
 
-        [Fact]
-        public void ReflectedTicksSurviveTheSwitchOfFile()
+        /// <summary>
+        /// 使のチェックを編集中のまま反映する。ファイルを切り替えて (true)、または同じファイルで (false)
+        /// </summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ReflectedTicksSurviveTheCellInEdit(bool bSwitch)
         {
             clsComm c = NewComm();
             Add(c.ds.TCOLUMN, "NID_F", 2, "NID_C", 3, "NSORT", 3, "CNAME_C", "F2_C3", "BENABLE_C", true, "BREP", false);
@@ -275,7 +280,7 @@ namespace fpm.Tests
             {
                 DataGridView files = Ctl<DataGridView>(frm, "dgvFiles");
                 DataGridView dgv = Ctl<DataGridView>(frm, "dgvColumn");
-                files.CurrentCell = files.Rows[1].Cells["celNameF"];
+                files.CurrentCell = files.Rows[bSwitch ? 1 : 2].Cells["celNameF"];
                 ClickCell(dgv, 2, dgv.Columns["celChR"].Index);
                 ClickCell(dgv, 2, dgv.Columns["celChR"].Index);
                 SelectDET(frm, 0);

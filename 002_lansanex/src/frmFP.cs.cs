@@ -297,10 +297,6 @@ public partial class frmFP : estForm {
 			((DataGridViewCheckBoxCellEx)r2.Cells["celChW2"]).Enabled = false;
 			setUsedColumnEM(r2,g_dvTrnFlds,p_id_f,0);
 
-			//Current Cell の解除 (フィルタで編集に入ったチェックが、読み込む値を後で戻さないように)
-			dgvColumn.CurrentCell = null;
-			dgvColumn2.CurrentCell = null;
-
 			FldsLoad(p_id_f);
 		}
 	}
@@ -422,6 +418,9 @@ public partial class frmFP : estForm {
 
 	//フィールド選択状態の読み出し
 	private void FldsLoad(int id_f) {
+		//Current Cell の解除 (編集中のチェックが、読み込む値を後で戻さないように)
+		dgvColumn.CurrentCell = null;
+		dgvColumn2.CurrentCell = null;
 		AllSet(SET_MODE.ALLOFF,true);
 		//dgvColumn
 		int n,id_c;
@@ -758,10 +757,6 @@ public partial class frmFP : estForm {
 				TrnCopyToFlds(nadd);
 
 				FldsLoad(p_id_f);
-
-				//Current Cell の解除				add 20100728
-				dgvColumn.CurrentCell = null;
-				dgvColumn2.CurrentCell = null;
 
 				if (g_flds.Items.Count > 0) {
 					slbMsg.Text = "反映しました。";
