@@ -128,15 +128,15 @@ namespace lansanex
         /// </summary>
         private void changeSchema()
         {
-            // -1 stands for "no group selected". It differs from every real NID_S, so an empty
-            // selection still triggers a save of the previous group.
-            int id = -1;
             // Before Load binds the grid, it shows none of the loaded choices: saving from it
             // would wipe them.
             if (tFILEBindingSource.DataSource != g_dvFile)
             {
                 return;
             }
+            // -1 stands for "no group selected". It differs from every real NID_S, so an empty
+            // selection still triggers a save of the previous group.
+            int id = -1;
             if (cmbSchema.SelectedIndex >= 0)
             {
                 id = Convert.ToInt32(cmbSchema.SelectedValue);
