@@ -223,6 +223,33 @@ namespace fpm.Tests
         }
 
         [Fact]
+        public void GroupWithoutFilesShowsEmptyBoxesAndTakesNoField()
+        {
+            clsComm c = NewComm();
+            int id_f = (int)AddFile(c, AddGroupId(c, "販売"), "顧客")["NID_F"];
+            AddField(c, id_f, 1, "顧客コード", "char", DBNull.Value, true, false);
+            DataRow empty = AddGroup(c, "空");
+            DataView gv = new DataView(c.ds.TSCHEMA, "NID_S = " + empty["NID_S"], "", DataViewRowState.CurrentRows);
+            using (frmFile f = Shown(new frmFile(c, gv[0])))
+            {
+                TextBox nameC = Ctl<TextBox>(f, "txtNameC");
+                Assert.Equal("", Ctl<TextBox>(f, "txtNameF").Text);
+                Assert.Equal("", nameC.Text);
+                Assert.Equal(0, Ctl<DataGridView>(f, "dgvColumn").Rows.Count);
+
+                nameC.Text = "幽霊";
+                Answer(() => Click(f, "btnInsertC"), DialogResult.OK);
+                Assert.Equal(0, Live(c.ds.TCOLUMN, "CNAME_C = '幽霊'"));
+
+                // 新しいファイルはフィールドがなく、フィールド欄も空になる
+                Ctl<TextBox>(f, "txtNameF").Text = "請求";
+                Click(f, "btnInsertF");
+                Assert.Equal(1, Live(c.ds.TFILE, "CNAME_F = '請求' AND NID_S = " + empty["NID_S"]));
+                Assert.Equal("", nameC.Text);
+            }
+        }
+
+        [Fact]
         public void UsedFieldOrFileAsksAndRemovesItsRegistrations()
         {
             clsComm c = NewComm();

@@ -43,6 +43,10 @@ namespace lansanex
 
 			cCom.setViewConf( dgvFile );
 			cCom.setViewConf( dgvColumn );
+
+			// Mono raises no CurrentChanged when the filter empties the list, so the boxes
+			// are set from the filtered list once here.
+			tFILEBindingSource_CurrentChanged( tFILEBindingSource, EventArgs.Empty );
 		}
 
 		// Form:Load
@@ -173,6 +177,8 @@ namespace lansanex
 			tCOLUMNBindingSource.Filter = "NOT NID_C = 0 AND NID_F = " + p_id_f.ToString();
 			// The second list feeds cmbRep, so it must hold exactly the same fields as the grid.
 			tCOLUMNBindingSource2.Filter = tCOLUMNBindingSource.Filter;
+			// Likewise for a file without fields.
+			tCOLUMNBindingSource_CurrentChanged( tCOLUMNBindingSource, EventArgs.Empty );
 		}
 
 		// イベント:btnInsertF
