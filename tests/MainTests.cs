@@ -442,6 +442,17 @@ namespace fpm.Tests
         }
 
         [Fact]
+        public void InformationOutputAfterAClickOnEmptySpaceOffersTheShownApplication()
+        {
+            frmMain m = Open(Sample());
+            Select(m, "販売");
+            Ctl<ListView>(m, "lvApp").SelectedItems.Clear();      // 空白をクリック: 選択なし、表示は販売のまま
+            Modal(() => Menu(m, "mnuElmListW_Click"), DialogResult.Cancel);
+            Assert.Equal("販売.html", Path.GetFileName(Ctl<SaveFileDialog>(m, "svdHtml").FileName));
+            Quit(m);
+        }
+
+        [Fact]
         public void HiddenToolbarIsKeptForTheNextStart()
         {
             string dir = Sample();

@@ -2691,7 +2691,7 @@ namespace selbefen
             slblProgress.Text = "";
             if (this.g_id_a != -1)
             {
-                svdHtml.FileName = lvApp.SelectedItems[0].Text + ".html";
+                svdHtml.FileName = cCom.ds.TAPP.Rows.Find(this.g_id_a)["CNAME_A"].ToString() + ".html";
                 if (this.svdHtml.ShowDialog() == DialogResult.OK)
                 {
                     String appName = svdHtml.FileName;
