@@ -2899,7 +2899,8 @@ namespace selbefen
 
         private void lvApp_DragOver(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            //要素処理の行だけを受け付ける
+            e.Effect = e.Data.GetDataPresent(typeof(DataGridViewRow)) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         /// <summary>
