@@ -61,6 +61,7 @@ namespace selbefen
             // missing value give the same settings.
             p_appSort = p_elmSort = 1;
             p_toolbar = true;
+            p_datapath = "";
             p_regpath = REG_ROOT;
 
             // Using the default location is the initial choice, so dataPath returns an empty
@@ -177,9 +178,6 @@ namespace selbefen
                         key.SetValue(REG_TOOLBAR, p_toolbar);
 
                         key.SetValue(REG_DATA_CUR, p_datacur);
-                        // If p_datapath is still null, SetValue throws. The catch below records
-                        // the exception and returns false, and the values written before it remain
-                        // in the registry.
                         key.SetValue(REG_DATA_PATH, p_datapath);
 
                         // This is reached only after every value is written, and Close in the
