@@ -190,6 +190,19 @@ namespace fpm.Tests
                 Click(frm, "btnOK");
             }
             Assert.Equal(new object[] { true }, c.ds.TDATAFP.Select("NID_A = 1 AND NID_F = 3").Select(r => r["BWRITE"]));
+
+            // ＦＰ対象から外したファイルは一覧に出ないが、その選択は確定しても残る (既定のグループなしで開く)
+            Add(c.ds.TDATAFP, "NID_A", 1, "NID_F", 2, "BWRITE", false);
+            c.ds.TFILE.Rows.Find(2)["BENABLE_F"] = false;
+            c.ds.TAPP.Rows.Find(1)["NID_S"] = DBNull.Value;
+            c.AcceptFpWiz();
+            using (frmDFpEdit frm = new frmDFpEdit(c, 1))
+            {
+                frm.Show();
+                Assert.Equal(1, Ctl<DataGridView>(frm, "dgvFiles").Rows.Count);
+                Click(frm, "btnOK");
+            }
+            Assert.Equal(new object[] { 2, 3 }, c.ds.TDATAFP.Select("NID_A = 1", "NID_F").Select(r => r["NID_F"]));
         }
 
         [Fact]

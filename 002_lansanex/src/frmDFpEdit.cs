@@ -213,16 +213,20 @@ namespace lansanex
         /// <param name="id_s"></param>
         private void FilesSave(int id_s)
         {
-            //削除
-            g_files.Clear_s(id_s);
-
             // Only files marked as used are stored. A file with only the write box ticked is
-            // dropped, because writing implies use.
+            // dropped, because writing implies use. Only the group's files shown are cleared
+            // first: a file turned off is not listed and keeps its stored choice.
             bool bR, bW;
-            int id_f;
+            int id_f, idx;
             foreach (DataGridViewRow dr in dgvFiles.Rows)
             {
                 id_f = Convert.ToInt32(dr.Cells["celNID_F"].Value);
+                //削除
+                idx = g_files.IndexOf(id_f);
+                if (idx >= 0 && g_files.Items[idx].id_s == id_s)
+                {
+                    g_files.Items.RemoveAt(idx);
+                }
                 // EditedFormattedValue picks up a check still being edited and not yet committed
                 // to Value. Without it, a click made just before switching groups or confirming
                 // would be missed.
