@@ -292,6 +292,9 @@ namespace lansanex {
 				case DB_TYPE.SQLSERVER:
 					rtncom = new SqlCommand();
 					break;
+				case DB_TYPE.ORACLE:
+					rtncom = new OracleCommand();
+					break;
 				case DB_TYPE.OLEDB:
 				default:
 					rtncom = new OleDbCommand();
