@@ -225,23 +225,24 @@ namespace lansanex {
 					//コネクションオブジェクトのOpenに成功している場合
 					if ((conn.State & ConnectionState.Open) == ConnectionState.Open) {
 						if (sSql != null) {
-							DbCommand com = getCommandObj(typ);
-							com.Connection = conn;
+							using (DbCommand com = getCommandObj(typ)) {
+								com.Connection = conn;
 
-							com.CommandText = toSQL(sSql, result);
-							result = com.ExecuteScalar();
-							com.Dispose();
+								com.CommandText = toSQL(sSql, result);
+								result = com.ExecuteScalar();
+							}
 						}
 
 						bRtn = true;
-						if (bConnOpend == true) {
-							conn.Close();
-						}
 					}
 				} catch (DbException e) {
 					p_errstr = e.Message;
 				} catch (Exception e) {
 					p_errstr = e.Message;
+				} finally {
+					if (bConnOpend == true) {
+						conn.Close();
+					}
 				}
 			}
 
