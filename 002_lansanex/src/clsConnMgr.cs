@@ -106,6 +106,7 @@ namespace lansanex {
 		private string mkConnStr(CONN_INFO conninf, ref DB_TYPE typ) {
 			DataRowView[] drCur1;
 
+			p_connstr = p_connstr_emsg = "";
 			drCur1 = dvDBMS.FindRows(conninf.dbms);	//VENDORコード 検索
 			if (drCur1.Length > 0) {
 				DataRowView rv1 = drCur1[0];
