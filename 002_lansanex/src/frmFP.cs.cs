@@ -214,9 +214,10 @@ public partial class frmFP : estForm {
 	}
 
 	private void FileFilterSet() {
-		// Disabled files are hidden; the filter change may move Current and so trigger
-		// tFILEBindingSource_CurrentChanged.
+		// Disabled files are hidden; the filter change may move Current. The handler is called
+		// here as well, since Mono raises no CurrentChanged when the list becomes empty.
 		tFILEBindingSource.Filter = "NID_S = " + p_id_s.ToString() + " AND BENABLE_F = TRUE";
+		tFILEBindingSource_CurrentChanged(tFILEBindingSource, EventArgs.Empty);
 
 		setFileEM();
 	}
@@ -237,6 +238,11 @@ public partial class frmFP : estForm {
 				}
 				remkColumnsList();
 			}
+		} else if (p_id_f >= 0) {
+			//ファイルが無くなったらフィールドも無し
+			FldsSave(p_id_f);
+			p_id_f = -1;
+			remkColumnsList();
 		}
 	}
 
