@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using estgdmnt;
@@ -55,6 +56,22 @@ namespace fpm.Tests
                 Assert.True(c.ldMaster());
                 DataRow g = c.ds.MAJGUIDE.Rows.Find(new object[] { 3, 4 });
                 Assert.Equal("新しいガイド", g["CGUIDE"]);
+
+                // 保存に失敗したら変更は残り、閉じるときにまた問う
+                using (frmGdMnt frm = new frmGdMnt())
+                {
+                    frm.Show();
+                    Ctl<RadioButton>(frm, "rdo4").Checked = true;
+                    Ctl<TextBox>(frm, "txtEdit").Text = "保存できないガイド";
+                    Ctl<Button>(frm, "btnUpdate").PerformClick();
+                    Directory.Delete(Path.Combine(dir, "Data"), true);
+                    Ctl<ToolStripMenuItem>(frm, "mnuSave").PerformClick();
+                    Assert.Equal("保存に失敗しました", Ctl<ToolStripStatusLabel>(frm, "slblMsg").Text);
+                    Answer(() => frm.Close(), DialogResult.Yes);
+                    Assert.False(frm.IsDisposed);
+                    Answer(() => frm.Close(), DialogResult.No);
+                    Assert.True(frm.IsDisposed);
+                }
             }
             finally
             {

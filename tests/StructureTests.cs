@@ -25,30 +25,6 @@ namespace fpm.Tests
             Ctl<Button>(form, button).PerformClick();
         }
 
-        /// <summary>途中で開く確認 (モーダル) に順に答える。確認の数も確かめる</summary>
-        static void Answer(Action act, params DialogResult[] ans)
-        {
-            var seen = new System.Collections.Generic.List<Form>();
-            using (Timer t = new Timer { Interval = 50 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f.Modal && !seen.Contains(f))
-                        {
-                            seen.Add(f);
-                            f.DialogResult = seen.Count <= ans.Length ? ans[seen.Count - 1] : DialogResult.Cancel;
-                            return;
-                        }
-                    }
-                };
-                t.Start();
-                act();
-            }
-            Assert.Equal(ans.Length, seen.Count);
-        }
-
         static T Shown<T>(T f) where T : Form
         {
             f.Show();

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
 
 namespace fpm.Tests
 {
@@ -34,6 +36,30 @@ namespace fpm.Tests
         public static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        /// <summary>途中で開く確認 (モーダル) に順に答える。確認の数も確かめる</summary>
+        public static void Answer(Action act, params DialogResult[] ans)
+        {
+            var seen = new System.Collections.Generic.List<Form>();
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.Modal && !seen.Contains(f))
+                        {
+                            seen.Add(f);
+                            f.DialogResult = seen.Count <= ans.Length ? ans[seen.Count - 1] : DialogResult.Cancel;
+                            return;
+                        }
+                    }
+                };
+                t.Start();
+                act();
+            }
+            Assert.Equal(ans.Length, seen.Count);
         }
 
         /// <summary>列名と値の組で行を加える</summary>

@@ -270,9 +270,9 @@ namespace estgdmnt
             '
             '	Notes		:	なし
             '*****************************************************************************/
-            cCom.ds.AcceptChanges();
             if (cCom.svMaster())
             {
+                cCom.ds.AcceptChanges();
                 wrMsg("保存しました", false);
                 return;
             }
@@ -307,11 +307,14 @@ namespace estgdmnt
                 if (ans == DialogResult.Yes)
                 {
                     // 保存の場合
-                    cCom.ds.AcceptChanges();
                     // bancancel starts true. It becomes false only when the save fails, and that
-                    // keeps the form open. Answering No leaves it true, so the form closes without
-                    // saving.
+                    // keeps the form open with the changes still pending. Answering No leaves it
+                    // true, so the form closes without saving.
                     bancancel = cCom.svMaster();
+                    if (bancancel)
+                    {
+                        cCom.ds.AcceptChanges();
+                    }
                 }
 
                 // Closing is stopped when the user picks Cancel or when the chosen save failed.
