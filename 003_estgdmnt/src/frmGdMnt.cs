@@ -102,6 +102,8 @@ namespace estgdmnt
 
             //' 20131021 RowFilter対応
             string wrk;
+            // A level with no guide row shows empty, not the previous factor's text.
+            lbl0.Text = lbl1.Text = lbl2.Text = lbl3.Text = lbl4.Text = lbl5.Text = "";
             foreach (DataRowView row in g_dvG)
             {
                 wrk = row["CGUIDE"].ToString();
