@@ -1540,12 +1540,12 @@ namespace selbefen
 
             //種別
             g_dvDiv20 = new DataView(cCom.ds.MDIV);
-            g_dvDiv20.RowFilter = "NDID = 20";
+            g_dvDiv20.RowFilter = "NDID = " + fpwC.DIV_KIND.ToString();
             bsDiv.DataSource = g_dvDiv20;
 
             //複雑度
             g_dvDiv21 = new DataView(cCom.ds.MDIV);
-            g_dvDiv21.RowFilter = "NDID = 21";
+            g_dvDiv21.RowFilter = "NDID = " + fpwC.DIV_COMP.ToString();
             bsDiv21.DataSource = g_dvDiv21;
 
             celTxtNID_FP.Visible = false;
