@@ -2473,7 +2473,7 @@ namespace selbefen
                     case clsComm.ACTKIND.UPDATE:
                         if (id_fp > 0)
                         {
-                            bsFP.Position = (int)cCom.findPosition(dgvTrnFP, "celTxtNID_FP", id_fp);
+                            bsFP.Position = cCom.findPosition(dgvTrnFP, "celTxtNID_FP", id_fp);
                         }
                         break;
                 }
