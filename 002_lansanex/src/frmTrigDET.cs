@@ -9,7 +9,7 @@ namespace lansanex
 	/// <summary>
 	/// TrigDET の概要の説明です。
 	/// </summary>
-	public class frmTrigDET : elriTix
+	public class frmTrigDET : estForm
 	{
 		private System.Windows.Forms.TextBox txtName;
 		private System.Windows.Forms.Label label1;

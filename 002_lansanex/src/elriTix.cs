@@ -1,9 +1,0 @@
-namespace lansanex
-{
-    /// <summary>
-    /// トリガーDET画面の基底クラス
-    /// </summary>
-    public class elriTix : estForm
-    {
-    }
-}
